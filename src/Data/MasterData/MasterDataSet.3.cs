@@ -19,6 +19,2140 @@ namespace Common.Data.MasterData
   public partial class MasterDataSet : TBase
   {
 
+    public void Read (TProtocol iprot)
+    {
+      iprot.ReadStructBegin();
+      TField field;
+      while (true)
+      {
+        field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) { 
+          break;
+        }
+        switch (field.ID)
+        {
+          case 1:
+            if (field.Type == TType.I32) {
+              Version = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 3:
+            if (field.Type == TType.List) {
+              {
+                ItemList = new List<Item>();
+                TList _list0 = iprot.ReadListBegin();
+                for( int _i1 = 0; _i1 < _list0.Count; ++_i1)
+                {
+                  Item _elem2;
+                  _elem2 = new Item();
+                  _elem2.Read(iprot);
+                  ItemList.Add(_elem2);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 4:
+            if (field.Type == TType.List) {
+              {
+                ItemRecipeList = new List<ItemRecipe>();
+                TList _list3 = iprot.ReadListBegin();
+                for( int _i4 = 0; _i4 < _list3.Count; ++_i4)
+                {
+                  ItemRecipe _elem5;
+                  _elem5 = new ItemRecipe();
+                  _elem5.Read(iprot);
+                  ItemRecipeList.Add(_elem5);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 5:
+            if (field.Type == TType.List) {
+              {
+                UnitList = new List<Unit>();
+                TList _list6 = iprot.ReadListBegin();
+                for( int _i7 = 0; _i7 < _list6.Count; ++_i7)
+                {
+                  Unit _elem8;
+                  _elem8 = new Unit();
+                  _elem8.Read(iprot);
+                  UnitList.Add(_elem8);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 6:
+            if (field.Type == TType.List) {
+              {
+                UnitSeriesList = new List<UnitSeries>();
+                TList _list9 = iprot.ReadListBegin();
+                for( int _i10 = 0; _i10 < _list9.Count; ++_i10)
+                {
+                  UnitSeries _elem11;
+                  _elem11 = new UnitSeries();
+                  _elem11.Read(iprot);
+                  UnitSeriesList.Add(_elem11);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 7:
+            if (field.Type == TType.List) {
+              {
+                UnitMaxLevelList = new List<UnitMaxLevel>();
+                TList _list12 = iprot.ReadListBegin();
+                for( int _i13 = 0; _i13 < _list12.Count; ++_i13)
+                {
+                  UnitMaxLevel _elem14;
+                  _elem14 = new UnitMaxLevel();
+                  _elem14.Read(iprot);
+                  UnitMaxLevelList.Add(_elem14);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 10:
+            if (field.Type == TType.List) {
+              {
+                UnitLevelList = new List<UnitLevel>();
+                TList _list15 = iprot.ReadListBegin();
+                for( int _i16 = 0; _i16 < _list15.Count; ++_i16)
+                {
+                  UnitLevel _elem17;
+                  _elem17 = new UnitLevel();
+                  _elem17.Read(iprot);
+                  UnitLevelList.Add(_elem17);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 12:
+            if (field.Type == TType.List) {
+              {
+                SkillList = new List<Skill>();
+                TList _list18 = iprot.ReadListBegin();
+                for( int _i19 = 0; _i19 < _list18.Count; ++_i19)
+                {
+                  Skill _elem20;
+                  _elem20 = new Skill();
+                  _elem20.Read(iprot);
+                  SkillList.Add(_elem20);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 13:
+            if (field.Type == TType.List) {
+              {
+                SkillEffectList = new List<SkillEffect>();
+                TList _list21 = iprot.ReadListBegin();
+                for( int _i22 = 0; _i22 < _list21.Count; ++_i22)
+                {
+                  SkillEffect _elem23;
+                  _elem23 = new SkillEffect();
+                  _elem23.Read(iprot);
+                  SkillEffectList.Add(_elem23);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 15:
+            if (field.Type == TType.List) {
+              {
+                PassiveSkillList = new List<PassiveSkill>();
+                TList _list24 = iprot.ReadListBegin();
+                for( int _i25 = 0; _i25 < _list24.Count; ++_i25)
+                {
+                  PassiveSkill _elem26;
+                  _elem26 = new PassiveSkill();
+                  _elem26.Read(iprot);
+                  PassiveSkillList.Add(_elem26);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 16:
+            if (field.Type == TType.List) {
+              {
+                PassiveSkillEffectList = new List<PassiveSkillEffect>();
+                TList _list27 = iprot.ReadListBegin();
+                for( int _i28 = 0; _i28 < _list27.Count; ++_i28)
+                {
+                  PassiveSkillEffect _elem29;
+                  _elem29 = new PassiveSkillEffect();
+                  _elem29.Read(iprot);
+                  PassiveSkillEffectList.Add(_elem29);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 17:
+            if (field.Type == TType.List) {
+              {
+                LeaderSkillList = new List<LeaderSkill>();
+                TList _list30 = iprot.ReadListBegin();
+                for( int _i31 = 0; _i31 < _list30.Count; ++_i31)
+                {
+                  LeaderSkill _elem32;
+                  _elem32 = new LeaderSkill();
+                  _elem32.Read(iprot);
+                  LeaderSkillList.Add(_elem32);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 18:
+            if (field.Type == TType.List) {
+              {
+                LinkedSpecialAttackList = new List<LinkedSpecialAttack>();
+                TList _list33 = iprot.ReadListBegin();
+                for( int _i34 = 0; _i34 < _list33.Count; ++_i34)
+                {
+                  LinkedSpecialAttack _elem35;
+                  _elem35 = new LinkedSpecialAttack();
+                  _elem35.Read(iprot);
+                  LinkedSpecialAttackList.Add(_elem35);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 19:
+            if (field.Type == TType.List) {
+              {
+                LinkedSpecialAttackEffectList = new List<LinkedSpecialAttackEffect>();
+                TList _list36 = iprot.ReadListBegin();
+                for( int _i37 = 0; _i37 < _list36.Count; ++_i37)
+                {
+                  LinkedSpecialAttackEffect _elem38;
+                  _elem38 = new LinkedSpecialAttackEffect();
+                  _elem38.Read(iprot);
+                  LinkedSpecialAttackEffectList.Add(_elem38);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 20:
+            if (field.Type == TType.List) {
+              {
+                MateriaList = new List<Materia>();
+                TList _list39 = iprot.ReadListBegin();
+                for( int _i40 = 0; _i40 < _list39.Count; ++_i40)
+                {
+                  Materia _elem41;
+                  _elem41 = new Materia();
+                  _elem41.Read(iprot);
+                  MateriaList.Add(_elem41);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 23:
+            if (field.Type == TType.List) {
+              {
+                MateriaBoardSlotList = new List<MateriaBoardSlot>();
+                TList _list42 = iprot.ReadListBegin();
+                for( int _i43 = 0; _i43 < _list42.Count; ++_i43)
+                {
+                  MateriaBoardSlot _elem44;
+                  _elem44 = new MateriaBoardSlot();
+                  _elem44.Read(iprot);
+                  MateriaBoardSlotList.Add(_elem44);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 24:
+            if (field.Type == TType.List) {
+              {
+                MateriaBoardTriangleList = new List<MateriaBoardTriangle>();
+                TList _list45 = iprot.ReadListBegin();
+                for( int _i46 = 0; _i46 < _list45.Count; ++_i46)
+                {
+                  MateriaBoardTriangle _elem47;
+                  _elem47 = new MateriaBoardTriangle();
+                  _elem47.Read(iprot);
+                  MateriaBoardTriangleList.Add(_elem47);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 25:
+            if (field.Type == TType.List) {
+              {
+                WorldList = new List<World>();
+                TList _list48 = iprot.ReadListBegin();
+                for( int _i49 = 0; _i49 < _list48.Count; ++_i49)
+                {
+                  World _elem50;
+                  _elem50 = new World();
+                  _elem50.Read(iprot);
+                  WorldList.Add(_elem50);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 26:
+            if (field.Type == TType.List) {
+              {
+                AreaList = new List<Area>();
+                TList _list51 = iprot.ReadListBegin();
+                for( int _i52 = 0; _i52 < _list51.Count; ++_i52)
+                {
+                  Area _elem53;
+                  _elem53 = new Area();
+                  _elem53.Read(iprot);
+                  AreaList.Add(_elem53);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 27:
+            if (field.Type == TType.List) {
+              {
+                StageList = new List<Stage>();
+                TList _list54 = iprot.ReadListBegin();
+                for( int _i55 = 0; _i55 < _list54.Count; ++_i55)
+                {
+                  Stage _elem56;
+                  _elem56 = new Stage();
+                  _elem56.Read(iprot);
+                  StageList.Add(_elem56);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 28:
+            if (field.Type == TType.List) {
+              {
+                StageDifficultyList = new List<StageDifficulty>();
+                TList _list57 = iprot.ReadListBegin();
+                for( int _i58 = 0; _i58 < _list57.Count; ++_i58)
+                {
+                  StageDifficulty _elem59;
+                  _elem59 = new StageDifficulty();
+                  _elem59.Read(iprot);
+                  StageDifficultyList.Add(_elem59);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 31:
+            if (field.Type == TType.List) {
+              {
+                ScenarioList = new List<Scenario>();
+                TList _list60 = iprot.ReadListBegin();
+                for( int _i61 = 0; _i61 < _list60.Count; ++_i61)
+                {
+                  Scenario _elem62;
+                  _elem62 = new Scenario();
+                  _elem62.Read(iprot);
+                  ScenarioList.Add(_elem62);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 32:
+            if (field.Type == TType.List) {
+              {
+                RewardList = new List<Reward>();
+                TList _list63 = iprot.ReadListBegin();
+                for( int _i64 = 0; _i64 < _list63.Count; ++_i64)
+                {
+                  Reward _elem65;
+                  _elem65 = new Reward();
+                  _elem65.Read(iprot);
+                  RewardList.Add(_elem65);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 33:
+            if (field.Type == TType.List) {
+              {
+                GachaList = new List<Gacha>();
+                TList _list66 = iprot.ReadListBegin();
+                for( int _i67 = 0; _i67 < _list66.Count; ++_i67)
+                {
+                  Gacha _elem68;
+                  _elem68 = new Gacha();
+                  _elem68.Read(iprot);
+                  GachaList.Add(_elem68);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 36:
+            if (field.Type == TType.List) {
+              {
+                ShopList = new List<Shop>();
+                TList _list69 = iprot.ReadListBegin();
+                for( int _i70 = 0; _i70 < _list69.Count; ++_i70)
+                {
+                  Shop _elem71;
+                  _elem71 = new Shop();
+                  _elem71.Read(iprot);
+                  ShopList.Add(_elem71);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 37:
+            if (field.Type == TType.List) {
+              {
+                ShopSetList = new List<ShopSet>();
+                TList _list72 = iprot.ReadListBegin();
+                for( int _i73 = 0; _i73 < _list72.Count; ++_i73)
+                {
+                  ShopSet _elem74;
+                  _elem74 = new ShopSet();
+                  _elem74.Read(iprot);
+                  ShopSetList.Add(_elem74);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 38:
+            if (field.Type == TType.List) {
+              {
+                InformationList = new List<Information>();
+                TList _list75 = iprot.ReadListBegin();
+                for( int _i76 = 0; _i76 < _list75.Count; ++_i76)
+                {
+                  Information _elem77;
+                  _elem77 = new Information();
+                  _elem77.Read(iprot);
+                  InformationList.Add(_elem77);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 39:
+            if (field.Type == TType.List) {
+              {
+                KeyValueList = new List<KeyValue>();
+                TList _list78 = iprot.ReadListBegin();
+                for( int _i79 = 0; _i79 < _list78.Count; ++_i79)
+                {
+                  KeyValue _elem80;
+                  _elem80 = new KeyValue();
+                  _elem80.Read(iprot);
+                  KeyValueList.Add(_elem80);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 40:
+            if (field.Type == TType.List) {
+              {
+                LoginBonusList = new List<LoginBonus>();
+                TList _list81 = iprot.ReadListBegin();
+                for( int _i82 = 0; _i82 < _list81.Count; ++_i82)
+                {
+                  LoginBonus _elem83;
+                  _elem83 = new LoginBonus();
+                  _elem83.Read(iprot);
+                  LoginBonusList.Add(_elem83);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 42:
+            if (field.Type == TType.List) {
+              {
+                UnitSummonItemList = new List<UnitSummonItem>();
+                TList _list84 = iprot.ReadListBegin();
+                for( int _i85 = 0; _i85 < _list84.Count; ++_i85)
+                {
+                  UnitSummonItem _elem86;
+                  _elem86 = new UnitSummonItem();
+                  _elem86.Read(iprot);
+                  UnitSummonItemList.Add(_elem86);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 43:
+            if (field.Type == TType.List) {
+              {
+                MateriaUnsetCostList = new List<MateriaUnsetCost>();
+                TList _list87 = iprot.ReadListBegin();
+                for( int _i88 = 0; _i88 < _list87.Count; ++_i88)
+                {
+                  MateriaUnsetCost _elem89;
+                  _elem89 = new MateriaUnsetCost();
+                  _elem89.Read(iprot);
+                  MateriaUnsetCostList.Add(_elem89);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 44:
+            if (field.Type == TType.List) {
+              {
+                ArenaRankList = new List<ArenaRank>();
+                TList _list90 = iprot.ReadListBegin();
+                for( int _i91 = 0; _i91 < _list90.Count; ++_i91)
+                {
+                  ArenaRank _elem92;
+                  _elem92 = new ArenaRank();
+                  _elem92.Read(iprot);
+                  ArenaRankList.Add(_elem92);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 46:
+            if (field.Type == TType.List) {
+              {
+                ArenaOpponentList = new List<ArenaOpponent>();
+                TList _list93 = iprot.ReadListBegin();
+                for( int _i94 = 0; _i94 < _list93.Count; ++_i94)
+                {
+                  ArenaOpponent _elem95;
+                  _elem95 = new ArenaOpponent();
+                  _elem95.Read(iprot);
+                  ArenaOpponentList.Add(_elem95);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 52:
+            if (field.Type == TType.List) {
+              {
+                GiftMessageList = new List<GiftMessage>();
+                TList _list96 = iprot.ReadListBegin();
+                for( int _i97 = 0; _i97 < _list96.Count; ++_i97)
+                {
+                  GiftMessage _elem98;
+                  _elem98 = new GiftMessage();
+                  _elem98.Read(iprot);
+                  GiftMessageList.Add(_elem98);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 53:
+            if (field.Type == TType.List) {
+              {
+                MateriaBoardSlotIconList = new List<MateriaBoardSlotIcon>();
+                TList _list99 = iprot.ReadListBegin();
+                for( int _i100 = 0; _i100 < _list99.Count; ++_i100)
+                {
+                  MateriaBoardSlotIcon _elem101;
+                  _elem101 = new MateriaBoardSlotIcon();
+                  _elem101.Read(iprot);
+                  MateriaBoardSlotIconList.Add(_elem101);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 56:
+            if (field.Type == TType.List) {
+              {
+                MateriaMixMoneyList = new List<MateriaMixMoney>();
+                TList _list102 = iprot.ReadListBegin();
+                for( int _i103 = 0; _i103 < _list102.Count; ++_i103)
+                {
+                  MateriaMixMoney _elem104;
+                  _elem104 = new MateriaMixMoney();
+                  _elem104.Read(iprot);
+                  MateriaMixMoneyList.Add(_elem104);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 59:
+            if (field.Type == TType.List) {
+              {
+                ItemEffectList = new List<ItemEffect>();
+                TList _list105 = iprot.ReadListBegin();
+                for( int _i106 = 0; _i106 < _list105.Count; ++_i106)
+                {
+                  ItemEffect _elem107;
+                  _elem107 = new ItemEffect();
+                  _elem107.Read(iprot);
+                  ItemEffectList.Add(_elem107);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 63:
+            if (field.Type == TType.List) {
+              {
+                LoginBonusGroupList = new List<LoginBonusGroup>();
+                TList _list108 = iprot.ReadListBegin();
+                for( int _i109 = 0; _i109 < _list108.Count; ++_i109)
+                {
+                  LoginBonusGroup _elem110;
+                  _elem110 = new LoginBonusGroup();
+                  _elem110.Read(iprot);
+                  LoginBonusGroupList.Add(_elem110);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 64:
+            if (field.Type == TType.List) {
+              {
+                SpecialAttackList = new List<SpecialAttack>();
+                TList _list111 = iprot.ReadListBegin();
+                for( int _i112 = 0; _i112 < _list111.Count; ++_i112)
+                {
+                  SpecialAttack _elem113;
+                  _elem113 = new SpecialAttack();
+                  _elem113.Read(iprot);
+                  SpecialAttackList.Add(_elem113);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 65:
+            if (field.Type == TType.List) {
+              {
+                SpecialAttackEffectList = new List<SpecialAttackEffect>();
+                TList _list114 = iprot.ReadListBegin();
+                for( int _i115 = 0; _i115 < _list114.Count; ++_i115)
+                {
+                  SpecialAttackEffect _elem116;
+                  _elem116 = new SpecialAttackEffect();
+                  _elem116.Read(iprot);
+                  SpecialAttackEffectList.Add(_elem116);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 66:
+            if (field.Type == TType.List) {
+              {
+                GachaEffectList = new List<GachaEffect>();
+                TList _list117 = iprot.ReadListBegin();
+                for( int _i118 = 0; _i118 < _list117.Count; ++_i118)
+                {
+                  GachaEffect _elem119;
+                  _elem119 = new GachaEffect();
+                  _elem119.Read(iprot);
+                  GachaEffectList.Add(_elem119);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 67:
+            if (field.Type == TType.List) {
+              {
+                SummonMateriaList = new List<SummonMateria>();
+                TList _list120 = iprot.ReadListBegin();
+                for( int _i121 = 0; _i121 < _list120.Count; ++_i121)
+                {
+                  SummonMateria _elem122;
+                  _elem122 = new SummonMateria();
+                  _elem122.Read(iprot);
+                  SummonMateriaList.Add(_elem122);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 68:
+            if (field.Type == TType.List) {
+              {
+                TipsList = new List<Tips>();
+                TList _list123 = iprot.ReadListBegin();
+                for( int _i124 = 0; _i124 < _list123.Count; ++_i124)
+                {
+                  Tips _elem125;
+                  _elem125 = new Tips();
+                  _elem125.Read(iprot);
+                  TipsList.Add(_elem125);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 69:
+            if (field.Type == TType.List) {
+              {
+                LenaSkillList = new List<LenaSkill>();
+                TList _list126 = iprot.ReadListBegin();
+                for( int _i127 = 0; _i127 < _list126.Count; ++_i127)
+                {
+                  LenaSkill _elem128;
+                  _elem128 = new LenaSkill();
+                  _elem128.Read(iprot);
+                  LenaSkillList.Add(_elem128);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 70:
+            if (field.Type == TType.List) {
+              {
+                BackgroundList = new List<Background>();
+                TList _list129 = iprot.ReadListBegin();
+                for( int _i130 = 0; _i130 < _list129.Count; ++_i130)
+                {
+                  Background _elem131;
+                  _elem131 = new Background();
+                  _elem131.Read(iprot);
+                  BackgroundList.Add(_elem131);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 71:
+            if (field.Type == TType.List) {
+              {
+                ShopLenaSkillList = new List<ShopLenaSkill>();
+                TList _list132 = iprot.ReadListBegin();
+                for( int _i133 = 0; _i133 < _list132.Count; ++_i133)
+                {
+                  ShopLenaSkill _elem134;
+                  _elem134 = new ShopLenaSkill();
+                  _elem134.Read(iprot);
+                  ShopLenaSkillList.Add(_elem134);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 72:
+            if (field.Type == TType.List) {
+              {
+                ScenarioUnitList = new List<ScenarioUnit>();
+                TList _list135 = iprot.ReadListBegin();
+                for( int _i136 = 0; _i136 < _list135.Count; ++_i136)
+                {
+                  ScenarioUnit _elem137;
+                  _elem137 = new ScenarioUnit();
+                  _elem137.Read(iprot);
+                  ScenarioUnitList.Add(_elem137);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 73:
+            if (field.Type == TType.List) {
+              {
+                ArenaRewardGroupList = new List<ArenaRewardGroup>();
+                TList _list138 = iprot.ReadListBegin();
+                for( int _i139 = 0; _i139 < _list138.Count; ++_i139)
+                {
+                  ArenaRewardGroup _elem140;
+                  _elem140 = new ArenaRewardGroup();
+                  _elem140.Read(iprot);
+                  ArenaRewardGroupList.Add(_elem140);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 74:
+            if (field.Type == TType.List) {
+              {
+                ArenaRewardRateList = new List<ArenaRewardRate>();
+                TList _list141 = iprot.ReadListBegin();
+                for( int _i142 = 0; _i142 < _list141.Count; ++_i142)
+                {
+                  ArenaRewardRate _elem143;
+                  _elem143 = new ArenaRewardRate();
+                  _elem143.Read(iprot);
+                  ArenaRewardRateList.Add(_elem143);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 75:
+            if (field.Type == TType.List) {
+              {
+                BankProductList = new List<BankProduct>();
+                TList _list144 = iprot.ReadListBegin();
+                for( int _i145 = 0; _i145 < _list144.Count; ++_i145)
+                {
+                  BankProduct _elem146;
+                  _elem146 = new BankProduct();
+                  _elem146.Read(iprot);
+                  BankProductList.Add(_elem146);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 76:
+            if (field.Type == TType.List) {
+              {
+                WantedList = new List<Wanted>();
+                TList _list147 = iprot.ReadListBegin();
+                for( int _i148 = 0; _i148 < _list147.Count; ++_i148)
+                {
+                  Wanted _elem149;
+                  _elem149 = new Wanted();
+                  _elem149.Read(iprot);
+                  WantedList.Add(_elem149);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 78:
+            if (field.Type == TType.List) {
+              {
+                LimitedEventWorldList = new List<LimitedEventWorld>();
+                TList _list150 = iprot.ReadListBegin();
+                for( int _i151 = 0; _i151 < _list150.Count; ++_i151)
+                {
+                  LimitedEventWorld _elem152;
+                  _elem152 = new LimitedEventWorld();
+                  _elem152.Read(iprot);
+                  LimitedEventWorldList.Add(_elem152);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 79:
+            if (field.Type == TType.List) {
+              {
+                StageResultBonusList = new List<StageResultBonus>();
+                TList _list153 = iprot.ReadListBegin();
+                for( int _i154 = 0; _i154 < _list153.Count; ++_i154)
+                {
+                  StageResultBonus _elem155;
+                  _elem155 = new StageResultBonus();
+                  _elem155.Read(iprot);
+                  StageResultBonusList.Add(_elem155);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 80:
+            if (field.Type == TType.List) {
+              {
+                AreaStarRewardList = new List<AreaStarReward>();
+                TList _list156 = iprot.ReadListBegin();
+                for( int _i157 = 0; _i157 < _list156.Count; ++_i157)
+                {
+                  AreaStarReward _elem158;
+                  _elem158 = new AreaStarReward();
+                  _elem158.Read(iprot);
+                  AreaStarRewardList.Add(_elem158);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 82:
+            if (field.Type == TType.List) {
+              {
+                SkillBookList = new List<SkillBook>();
+                TList _list159 = iprot.ReadListBegin();
+                for( int _i160 = 0; _i160 < _list159.Count; ++_i160)
+                {
+                  SkillBook _elem161;
+                  _elem161 = new SkillBook();
+                  _elem161.Read(iprot);
+                  SkillBookList.Add(_elem161);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 83:
+            if (field.Type == TType.List) {
+              {
+                SkillBookEquipConditionList = new List<SkillBookEquipCondition>();
+                TList _list162 = iprot.ReadListBegin();
+                for( int _i163 = 0; _i163 < _list162.Count; ++_i163)
+                {
+                  SkillBookEquipCondition _elem164;
+                  _elem164 = new SkillBookEquipCondition();
+                  _elem164.Read(iprot);
+                  SkillBookEquipConditionList.Add(_elem164);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 84:
+            if (field.Type == TType.List) {
+              {
+                LineSkillList = new List<LineSkill>();
+                TList _list165 = iprot.ReadListBegin();
+                for( int _i166 = 0; _i166 < _list165.Count; ++_i166)
+                {
+                  LineSkill _elem167;
+                  _elem167 = new LineSkill();
+                  _elem167.Read(iprot);
+                  LineSkillList.Add(_elem167);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 85:
+            if (field.Type == TType.List) {
+              {
+                PositionEffectList = new List<PositionEffect>();
+                TList _list168 = iprot.ReadListBegin();
+                for( int _i169 = 0; _i169 < _list168.Count; ++_i169)
+                {
+                  PositionEffect _elem170;
+                  _elem170 = new PositionEffect();
+                  _elem170.Read(iprot);
+                  PositionEffectList.Add(_elem170);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 87:
+            if (field.Type == TType.List) {
+              {
+                MateriaBoardRecipeList = new List<MateriaBoardRecipe>();
+                TList _list171 = iprot.ReadListBegin();
+                for( int _i172 = 0; _i172 < _list171.Count; ++_i172)
+                {
+                  MateriaBoardRecipe _elem173;
+                  _elem173 = new MateriaBoardRecipe();
+                  _elem173.Read(iprot);
+                  MateriaBoardRecipeList.Add(_elem173);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 88:
+            if (field.Type == TType.List) {
+              {
+                CooperationAreaList = new List<CooperationArea>();
+                TList _list174 = iprot.ReadListBegin();
+                for( int _i175 = 0; _i175 < _list174.Count; ++_i175)
+                {
+                  CooperationArea _elem176;
+                  _elem176 = new CooperationArea();
+                  _elem176.Read(iprot);
+                  CooperationAreaList.Add(_elem176);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 89:
+            if (field.Type == TType.List) {
+              {
+                UnitProficiencyEffectList = new List<UnitProficiencyEffect>();
+                TList _list177 = iprot.ReadListBegin();
+                for( int _i178 = 0; _i178 < _list177.Count; ++_i178)
+                {
+                  UnitProficiencyEffect _elem179;
+                  _elem179 = new UnitProficiencyEffect();
+                  _elem179.Read(iprot);
+                  UnitProficiencyEffectList.Add(_elem179);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 90:
+            if (field.Type == TType.List) {
+              {
+                WeaponList = new List<Weapon>();
+                TList _list180 = iprot.ReadListBegin();
+                for( int _i181 = 0; _i181 < _list180.Count; ++_i181)
+                {
+                  Weapon _elem182;
+                  _elem182 = new Weapon();
+                  _elem182.Read(iprot);
+                  WeaponList.Add(_elem182);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 91:
+            if (field.Type == TType.List) {
+              {
+                WeaponEvolutionRecipeList = new List<WeaponEvolutionRecipe>();
+                TList _list183 = iprot.ReadListBegin();
+                for( int _i184 = 0; _i184 < _list183.Count; ++_i184)
+                {
+                  WeaponEvolutionRecipe _elem185;
+                  _elem185 = new WeaponEvolutionRecipe();
+                  _elem185.Read(iprot);
+                  WeaponEvolutionRecipeList.Add(_elem185);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 92:
+            if (field.Type == TType.List) {
+              {
+                WeaponEnchantRecipeList = new List<WeaponEnchantRecipe>();
+                TList _list186 = iprot.ReadListBegin();
+                for( int _i187 = 0; _i187 < _list186.Count; ++_i187)
+                {
+                  WeaponEnchantRecipe _elem188;
+                  _elem188 = new WeaponEnchantRecipe();
+                  _elem188.Read(iprot);
+                  WeaponEnchantRecipeList.Add(_elem188);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 93:
+            if (field.Type == TType.List) {
+              {
+                WeaponLevelList = new List<WeaponLevel>();
+                TList _list189 = iprot.ReadListBegin();
+                for( int _i190 = 0; _i190 < _list189.Count; ++_i190)
+                {
+                  WeaponLevel _elem191;
+                  _elem191 = new WeaponLevel();
+                  _elem191.Read(iprot);
+                  WeaponLevelList.Add(_elem191);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 94:
+            if (field.Type == TType.List) {
+              {
+                WeaponMaxLevelList = new List<WeaponMaxLevel>();
+                TList _list192 = iprot.ReadListBegin();
+                for( int _i193 = 0; _i193 < _list192.Count; ++_i193)
+                {
+                  WeaponMaxLevel _elem194;
+                  _elem194 = new WeaponMaxLevel();
+                  _elem194.Read(iprot);
+                  WeaponMaxLevelList.Add(_elem194);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 95:
+            if (field.Type == TType.List) {
+              {
+                WeaponEnhanceXpList = new List<WeaponEnhanceXp>();
+                TList _list195 = iprot.ReadListBegin();
+                for( int _i196 = 0; _i196 < _list195.Count; ++_i196)
+                {
+                  WeaponEnhanceXp _elem197;
+                  _elem197 = new WeaponEnhanceXp();
+                  _elem197.Read(iprot);
+                  WeaponEnhanceXpList.Add(_elem197);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 96:
+            if (field.Type == TType.List) {
+              {
+                WeaponSellPriceList = new List<WeaponSellPrice>();
+                TList _list198 = iprot.ReadListBegin();
+                for( int _i199 = 0; _i199 < _list198.Count; ++_i199)
+                {
+                  WeaponSellPrice _elem200;
+                  _elem200 = new WeaponSellPrice();
+                  _elem200.Read(iprot);
+                  WeaponSellPriceList.Add(_elem200);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 97:
+            if (field.Type == TType.List) {
+              {
+                WeaponPassiveSkillLotteryList = new List<WeaponPassiveSkillLottery>();
+                TList _list201 = iprot.ReadListBegin();
+                for( int _i202 = 0; _i202 < _list201.Count; ++_i202)
+                {
+                  WeaponPassiveSkillLottery _elem203;
+                  _elem203 = new WeaponPassiveSkillLottery();
+                  _elem203.Read(iprot);
+                  WeaponPassiveSkillLotteryList.Add(_elem203);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 98:
+            if (field.Type == TType.List) {
+              {
+                WeaponSlotLotteryList = new List<WeaponSlotLottery>();
+                TList _list204 = iprot.ReadListBegin();
+                for( int _i205 = 0; _i205 < _list204.Count; ++_i205)
+                {
+                  WeaponSlotLottery _elem206;
+                  _elem206 = new WeaponSlotLottery();
+                  _elem206.Read(iprot);
+                  WeaponSlotLotteryList.Add(_elem206);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 99:
+            if (field.Type == TType.List) {
+              {
+                WeaponEquipConditionList = new List<WeaponEquipCondition>();
+                TList _list207 = iprot.ReadListBegin();
+                for( int _i208 = 0; _i208 < _list207.Count; ++_i208)
+                {
+                  WeaponEquipCondition _elem209;
+                  _elem209 = new WeaponEquipCondition();
+                  _elem209.Read(iprot);
+                  WeaponEquipConditionList.Add(_elem209);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 100:
+            if (field.Type == TType.List) {
+              {
+                WeaponGachaList = new List<WeaponGacha>();
+                TList _list210 = iprot.ReadListBegin();
+                for( int _i211 = 0; _i211 < _list210.Count; ++_i211)
+                {
+                  WeaponGacha _elem212;
+                  _elem212 = new WeaponGacha();
+                  _elem212.Read(iprot);
+                  WeaponGachaList.Add(_elem212);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 103:
+            if (field.Type == TType.List) {
+              {
+                LimitedEventPeriodList = new List<LimitedEventPeriod>();
+                TList _list213 = iprot.ReadListBegin();
+                for( int _i214 = 0; _i214 < _list213.Count; ++_i214)
+                {
+                  LimitedEventPeriod _elem215;
+                  _elem215 = new LimitedEventPeriod();
+                  _elem215.Read(iprot);
+                  LimitedEventPeriodList.Add(_elem215);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 104:
+            if (field.Type == TType.List) {
+              {
+                CooperationStageList = new List<CooperationStage>();
+                TList _list216 = iprot.ReadListBegin();
+                for( int _i217 = 0; _i217 < _list216.Count; ++_i217)
+                {
+                  CooperationStage _elem218;
+                  _elem218 = new CooperationStage();
+                  _elem218.Read(iprot);
+                  CooperationStageList.Add(_elem218);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 105:
+            if (field.Type == TType.List) {
+              {
+                CooperationWaveList = new List<CooperationWave>();
+                TList _list219 = iprot.ReadListBegin();
+                for( int _i220 = 0; _i220 < _list219.Count; ++_i220)
+                {
+                  CooperationWave _elem221;
+                  _elem221 = new CooperationWave();
+                  _elem221.Read(iprot);
+                  CooperationWaveList.Add(_elem221);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 106:
+            if (field.Type == TType.List) {
+              {
+                CutInLenaSkillList = new List<CutInLenaSkill>();
+                TList _list222 = iprot.ReadListBegin();
+                for( int _i223 = 0; _i223 < _list222.Count; ++_i223)
+                {
+                  CutInLenaSkill _elem224;
+                  _elem224 = new CutInLenaSkill();
+                  _elem224.Read(iprot);
+                  CutInLenaSkillList.Add(_elem224);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 108:
+            if (field.Type == TType.List) {
+              {
+                UnitProficiencyLevelList = new List<UnitProficiencyLevel>();
+                TList _list225 = iprot.ReadListBegin();
+                for( int _i226 = 0; _i226 < _list225.Count; ++_i226)
+                {
+                  UnitProficiencyLevel _elem227;
+                  _elem227 = new UnitProficiencyLevel();
+                  _elem227.Read(iprot);
+                  UnitProficiencyLevelList.Add(_elem227);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 109:
+            if (field.Type == TType.List) {
+              {
+                BgmList = new List<Bgm>();
+                TList _list228 = iprot.ReadListBegin();
+                for( int _i229 = 0; _i229 < _list228.Count; ++_i229)
+                {
+                  Bgm _elem230;
+                  _elem230 = new Bgm();
+                  _elem230.Read(iprot);
+                  BgmList.Add(_elem230);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 110:
+            if (field.Type == TType.List) {
+              {
+                CooperationRankList = new List<CooperationRank>();
+                TList _list231 = iprot.ReadListBegin();
+                for( int _i232 = 0; _i232 < _list231.Count; ++_i232)
+                {
+                  CooperationRank _elem233;
+                  _elem233 = new CooperationRank();
+                  _elem233.Read(iprot);
+                  CooperationRankList.Add(_elem233);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 111:
+            if (field.Type == TType.List) {
+              {
+                CooperationWorldList = new List<CooperationWorld>();
+                TList _list234 = iprot.ReadListBegin();
+                for( int _i235 = 0; _i235 < _list234.Count; ++_i235)
+                {
+                  CooperationWorld _elem236;
+                  _elem236 = new CooperationWorld();
+                  _elem236.Read(iprot);
+                  CooperationWorldList.Add(_elem236);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 112:
+            if (field.Type == TType.List) {
+              {
+                StampList = new List<Stamp>();
+                TList _list237 = iprot.ReadListBegin();
+                for( int _i238 = 0; _i238 < _list237.Count; ++_i238)
+                {
+                  Stamp _elem239;
+                  _elem239 = new Stamp();
+                  _elem239.Read(iprot);
+                  StampList.Add(_elem239);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 113:
+            if (field.Type == TType.List) {
+              {
+                CooperationFirstMatchPeriodList = new List<CooperationFirstMatchPeriod>();
+                TList _list240 = iprot.ReadListBegin();
+                for( int _i241 = 0; _i241 < _list240.Count; ++_i241)
+                {
+                  CooperationFirstMatchPeriod _elem242;
+                  _elem242 = new CooperationFirstMatchPeriod();
+                  _elem242.Read(iprot);
+                  CooperationFirstMatchPeriodList.Add(_elem242);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 114:
+            if (field.Type == TType.List) {
+              {
+                CooperationFirstMatchRewardList = new List<CooperationFirstMatchReward>();
+                TList _list243 = iprot.ReadListBegin();
+                for( int _i244 = 0; _i244 < _list243.Count; ++_i244)
+                {
+                  CooperationFirstMatchReward _elem245;
+                  _elem245 = new CooperationFirstMatchReward();
+                  _elem245.Read(iprot);
+                  CooperationFirstMatchRewardList.Add(_elem245);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 115:
+            if (field.Type == TType.List) {
+              {
+                GachaTopicList = new List<GachaTopic>();
+                TList _list246 = iprot.ReadListBegin();
+                for( int _i247 = 0; _i247 < _list246.Count; ++_i247)
+                {
+                  GachaTopic _elem248;
+                  _elem248 = new GachaTopic();
+                  _elem248.Read(iprot);
+                  GachaTopicList.Add(_elem248);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 116:
+            if (field.Type == TType.List) {
+              {
+                ArenaFirstMatchPeriodList = new List<ArenaFirstMatchPeriod>();
+                TList _list249 = iprot.ReadListBegin();
+                for( int _i250 = 0; _i250 < _list249.Count; ++_i250)
+                {
+                  ArenaFirstMatchPeriod _elem251;
+                  _elem251 = new ArenaFirstMatchPeriod();
+                  _elem251.Read(iprot);
+                  ArenaFirstMatchPeriodList.Add(_elem251);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 117:
+            if (field.Type == TType.List) {
+              {
+                ArenaFirstMatchRewardList = new List<ArenaFirstMatchReward>();
+                TList _list252 = iprot.ReadListBegin();
+                for( int _i253 = 0; _i253 < _list252.Count; ++_i253)
+                {
+                  ArenaFirstMatchReward _elem254;
+                  _elem254 = new ArenaFirstMatchReward();
+                  _elem254.Read(iprot);
+                  ArenaFirstMatchRewardList.Add(_elem254);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 118:
+            if (field.Type == TType.List) {
+              {
+                ArenaRatingList = new List<ArenaRating>();
+                TList _list255 = iprot.ReadListBegin();
+                for( int _i256 = 0; _i256 < _list255.Count; ++_i256)
+                {
+                  ArenaRating _elem257;
+                  _elem257 = new ArenaRating();
+                  _elem257.Read(iprot);
+                  ArenaRatingList.Add(_elem257);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 121:
+            if (field.Type == TType.List) {
+              {
+                QuestRankList = new List<QuestRank>();
+                TList _list258 = iprot.ReadListBegin();
+                for( int _i259 = 0; _i259 < _list258.Count; ++_i259)
+                {
+                  QuestRank _elem260;
+                  _elem260 = new QuestRank();
+                  _elem260.Read(iprot);
+                  QuestRankList.Add(_elem260);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 122:
+            if (field.Type == TType.List) {
+              {
+                NewsList = new List<News>();
+                TList _list261 = iprot.ReadListBegin();
+                for( int _i262 = 0; _i262 < _list261.Count; ++_i262)
+                {
+                  News _elem263;
+                  _elem263 = new News();
+                  _elem263.Read(iprot);
+                  NewsList.Add(_elem263);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 123:
+            if (field.Type == TType.List) {
+              {
+                LenaTipsList = new List<LenaTips>();
+                TList _list264 = iprot.ReadListBegin();
+                for( int _i265 = 0; _i265 < _list264.Count; ++_i265)
+                {
+                  LenaTips _elem266;
+                  _elem266 = new LenaTips();
+                  _elem266.Read(iprot);
+                  LenaTipsList.Add(_elem266);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 124:
+            if (field.Type == TType.List) {
+              {
+                MaintenanceList = new List<Maintenance>();
+                TList _list267 = iprot.ReadListBegin();
+                for( int _i268 = 0; _i268 < _list267.Count; ++_i268)
+                {
+                  Maintenance _elem269;
+                  _elem269 = new Maintenance();
+                  _elem269.Read(iprot);
+                  MaintenanceList.Add(_elem269);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 126:
+            if (field.Type == TType.List) {
+              {
+                ArenaLegendRatingList = new List<ArenaLegendRating>();
+                TList _list270 = iprot.ReadListBegin();
+                for( int _i271 = 0; _i271 < _list270.Count; ++_i271)
+                {
+                  ArenaLegendRating _elem272;
+                  _elem272 = new ArenaLegendRating();
+                  _elem272.Read(iprot);
+                  ArenaLegendRatingList.Add(_elem272);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 127:
+            if (field.Type == TType.List) {
+              {
+                ArenaLegendRewardList = new List<ArenaLegendReward>();
+                TList _list273 = iprot.ReadListBegin();
+                for( int _i274 = 0; _i274 < _list273.Count; ++_i274)
+                {
+                  ArenaLegendReward _elem275;
+                  _elem275 = new ArenaLegendReward();
+                  _elem275.Read(iprot);
+                  ArenaLegendRewardList.Add(_elem275);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 128:
+            if (field.Type == TType.List) {
+              {
+                SiegeEventList = new List<SiegeEvent>();
+                TList _list276 = iprot.ReadListBegin();
+                for( int _i277 = 0; _i277 < _list276.Count; ++_i277)
+                {
+                  SiegeEvent _elem278;
+                  _elem278 = new SiegeEvent();
+                  _elem278.Read(iprot);
+                  SiegeEventList.Add(_elem278);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 129:
+            if (field.Type == TType.List) {
+              {
+                SiegeEventStageList = new List<SiegeEventStage>();
+                TList _list279 = iprot.ReadListBegin();
+                for( int _i280 = 0; _i280 < _list279.Count; ++_i280)
+                {
+                  SiegeEventStage _elem281;
+                  _elem281 = new SiegeEventStage();
+                  _elem281.Read(iprot);
+                  SiegeEventStageList.Add(_elem281);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 130:
+            if (field.Type == TType.List) {
+              {
+                SiegeEventRankingRewardList = new List<SiegeEventRankingReward>();
+                TList _list282 = iprot.ReadListBegin();
+                for( int _i283 = 0; _i283 < _list282.Count; ++_i283)
+                {
+                  SiegeEventRankingReward _elem284;
+                  _elem284 = new SiegeEventRankingReward();
+                  _elem284.Read(iprot);
+                  SiegeEventRankingRewardList.Add(_elem284);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 131:
+            if (field.Type == TType.List) {
+              {
+                SiegeEventStageScoreList = new List<SiegeEventStageScore>();
+                TList _list285 = iprot.ReadListBegin();
+                for( int _i286 = 0; _i286 < _list285.Count; ++_i286)
+                {
+                  SiegeEventStageScore _elem287;
+                  _elem287 = new SiegeEventStageScore();
+                  _elem287.Read(iprot);
+                  SiegeEventStageScoreList.Add(_elem287);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 132:
+            if (field.Type == TType.List) {
+              {
+                SiegeEventStageRewardList = new List<SiegeEventStageReward>();
+                TList _list288 = iprot.ReadListBegin();
+                for( int _i289 = 0; _i289 < _list288.Count; ++_i289)
+                {
+                  SiegeEventStageReward _elem290;
+                  _elem290 = new SiegeEventStageReward();
+                  _elem290.Read(iprot);
+                  SiegeEventStageRewardList.Add(_elem290);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 133:
+            if (field.Type == TType.List) {
+              {
+                ArenaLegendLeagueList = new List<ArenaLegendLeague>();
+                TList _list291 = iprot.ReadListBegin();
+                for( int _i292 = 0; _i292 < _list291.Count; ++_i292)
+                {
+                  ArenaLegendLeague _elem293;
+                  _elem293 = new ArenaLegendLeague();
+                  _elem293.Read(iprot);
+                  ArenaLegendLeagueList.Add(_elem293);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 134:
+            if (field.Type == TType.List) {
+              {
+                PositionEffectCorrectionList = new List<PositionEffectCorrection>();
+                TList _list294 = iprot.ReadListBegin();
+                for( int _i295 = 0; _i295 < _list294.Count; ++_i295)
+                {
+                  PositionEffectCorrection _elem296;
+                  _elem296 = new PositionEffectCorrection();
+                  _elem296.Read(iprot);
+                  PositionEffectCorrectionList.Add(_elem296);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 135:
+            if (field.Type == TType.List) {
+              {
+                CooperationBoostPeriodList = new List<CooperationBoostPeriod>();
+                TList _list297 = iprot.ReadListBegin();
+                for( int _i298 = 0; _i298 < _list297.Count; ++_i298)
+                {
+                  CooperationBoostPeriod _elem299;
+                  _elem299 = new CooperationBoostPeriod();
+                  _elem299.Read(iprot);
+                  CooperationBoostPeriodList.Add(_elem299);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 136:
+            if (field.Type == TType.List) {
+              {
+                ShopCategoryList = new List<ShopCategory>();
+                TList _list300 = iprot.ReadListBegin();
+                for( int _i301 = 0; _i301 < _list300.Count; ++_i301)
+                {
+                  ShopCategory _elem302;
+                  _elem302 = new ShopCategory();
+                  _elem302.Read(iprot);
+                  ShopCategoryList.Add(_elem302);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 137:
+            if (field.Type == TType.List) {
+              {
+                CrystalShopCampaignList = new List<CrystalShopCampaign>();
+                TList _list303 = iprot.ReadListBegin();
+                for( int _i304 = 0; _i304 < _list303.Count; ++_i304)
+                {
+                  CrystalShopCampaign _elem305;
+                  _elem305 = new CrystalShopCampaign();
+                  _elem305.Read(iprot);
+                  CrystalShopCampaignList.Add(_elem305);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 138:
+            if (field.Type == TType.List) {
+              {
+                CrystalShopCampaignProductList = new List<CrystalShopCampaignProduct>();
+                TList _list306 = iprot.ReadListBegin();
+                for( int _i307 = 0; _i307 < _list306.Count; ++_i307)
+                {
+                  CrystalShopCampaignProduct _elem308;
+                  _elem308 = new CrystalShopCampaignProduct();
+                  _elem308.Read(iprot);
+                  CrystalShopCampaignProductList.Add(_elem308);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 139:
+            if (field.Type == TType.List) {
+              {
+                UnitMotionList = new List<UnitMotion>();
+                TList _list309 = iprot.ReadListBegin();
+                for( int _i310 = 0; _i310 < _list309.Count; ++_i310)
+                {
+                  UnitMotion _elem311;
+                  _elem311 = new UnitMotion();
+                  _elem311.Read(iprot);
+                  UnitMotionList.Add(_elem311);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 141:
+            if (field.Type == TType.List) {
+              {
+                GuildSearchScoreList = new List<GuildSearchScore>();
+                TList _list312 = iprot.ReadListBegin();
+                for( int _i313 = 0; _i313 < _list312.Count; ++_i313)
+                {
+                  GuildSearchScore _elem314;
+                  _elem314 = new GuildSearchScore();
+                  _elem314.Read(iprot);
+                  GuildSearchScoreList.Add(_elem314);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 142:
+            if (field.Type == TType.List) {
+              {
+                MissionList = new List<Mission>();
+                TList _list315 = iprot.ReadListBegin();
+                for( int _i316 = 0; _i316 < _list315.Count; ++_i316)
+                {
+                  Mission _elem317;
+                  _elem317 = new Mission();
+                  _elem317.Read(iprot);
+                  MissionList.Add(_elem317);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 143:
+            if (field.Type == TType.List) {
+              {
+                MissionAchievementList = new List<MissionAchievement>();
+                TList _list318 = iprot.ReadListBegin();
+                for( int _i319 = 0; _i319 < _list318.Count; ++_i319)
+                {
+                  MissionAchievement _elem320;
+                  _elem320 = new MissionAchievement();
+                  _elem320.Read(iprot);
+                  MissionAchievementList.Add(_elem320);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 144:
+            if (field.Type == TType.List) {
+              {
+                LuckyBoxList = new List<LuckyBox>();
+                TList _list321 = iprot.ReadListBegin();
+                for( int _i322 = 0; _i322 < _list321.Count; ++_i322)
+                {
+                  LuckyBox _elem323;
+                  _elem323 = new LuckyBox();
+                  _elem323.Read(iprot);
+                  LuckyBoxList.Add(_elem323);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 147:
+            if (field.Type == TType.List) {
+              {
+                TreasureHuntList = new List<TreasureHunt>();
+                TList _list324 = iprot.ReadListBegin();
+                for( int _i325 = 0; _i325 < _list324.Count; ++_i325)
+                {
+                  TreasureHunt _elem326;
+                  _elem326 = new TreasureHunt();
+                  _elem326.Read(iprot);
+                  TreasureHuntList.Add(_elem326);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 148:
+            if (field.Type == TType.List) {
+              {
+                MissionRewardList = new List<MissionReward>();
+                TList _list327 = iprot.ReadListBegin();
+                for( int _i328 = 0; _i328 < _list327.Count; ++_i328)
+                {
+                  MissionReward _elem329;
+                  _elem329 = new MissionReward();
+                  _elem329.Read(iprot);
+                  MissionRewardList.Add(_elem329);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 149:
+            if (field.Type == TType.List) {
+              {
+                HighEndDeviceList = new List<HighEndDevice>();
+                TList _list330 = iprot.ReadListBegin();
+                for( int _i331 = 0; _i331 < _list330.Count; ++_i331)
+                {
+                  HighEndDevice _elem332;
+                  _elem332 = new HighEndDevice();
+                  _elem332.Read(iprot);
+                  HighEndDeviceList.Add(_elem332);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 150:
+            if (field.Type == TType.List) {
+              {
+                BankProductBonusList = new List<BankProductBonus>();
+                TList _list333 = iprot.ReadListBegin();
+                for( int _i334 = 0; _i334 < _list333.Count; ++_i334)
+                {
+                  BankProductBonus _elem335;
+                  _elem335 = new BankProductBonus();
+                  _elem335.Read(iprot);
+                  BankProductBonusList.Add(_elem335);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 151:
+            if (field.Type == TType.List) {
+              {
+                GuildInvestList = new List<GuildInvest>();
+                TList _list336 = iprot.ReadListBegin();
+                for( int _i337 = 0; _i337 < _list336.Count; ++_i337)
+                {
+                  GuildInvest _elem338;
+                  _elem338 = new GuildInvest();
+                  _elem338.Read(iprot);
+                  GuildInvestList.Add(_elem338);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 152:
+            if (field.Type == TType.List) {
+              {
+                GuildInvestEffectList = new List<GuildInvestEffect>();
+                TList _list339 = iprot.ReadListBegin();
+                for( int _i340 = 0; _i340 < _list339.Count; ++_i340)
+                {
+                  GuildInvestEffect _elem341;
+                  _elem341 = new GuildInvestEffect();
+                  _elem341.Read(iprot);
+                  GuildInvestEffectList.Add(_elem341);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 153:
+            if (field.Type == TType.List) {
+              {
+                GuildInvestLevelList = new List<GuildInvestLevel>();
+                TList _list342 = iprot.ReadListBegin();
+                for( int _i343 = 0; _i343 < _list342.Count; ++_i343)
+                {
+                  GuildInvestLevel _elem344;
+                  _elem344 = new GuildInvestLevel();
+                  _elem344.Read(iprot);
+                  GuildInvestLevelList.Add(_elem344);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 154:
+            if (field.Type == TType.List) {
+              {
+                GuildInvestRewardList = new List<GuildInvestReward>();
+                TList _list345 = iprot.ReadListBegin();
+                for( int _i346 = 0; _i346 < _list345.Count; ++_i346)
+                {
+                  GuildInvestReward _elem347;
+                  _elem347 = new GuildInvestReward();
+                  _elem347.Read(iprot);
+                  GuildInvestRewardList.Add(_elem347);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 155:
+            if (field.Type == TType.List) {
+              {
+                GuildLevelList = new List<GuildLevel>();
+                TList _list348 = iprot.ReadListBegin();
+                for( int _i349 = 0; _i349 < _list348.Count; ++_i349)
+                {
+                  GuildLevel _elem350;
+                  _elem350 = new GuildLevel();
+                  _elem350.Read(iprot);
+                  GuildLevelList.Add(_elem350);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          default: 
+            TProtocolUtil.Skip(iprot, field.Type);
+            break;
+        }
+        iprot.ReadFieldEnd();
+      }
+      iprot.ReadStructEnd();
+    }
+
     public void Write(TProtocol oprot) {
       TStruct struc = new TStruct("MasterDataSet");
       oprot.WriteStructBegin(struc);

@@ -1560,6 +1560,25 @@ namespace Common.Data.MasterData {
       public bool siegeEventStageScoreList;
       public bool siegeEventStageRewardList;
       public bool arenaLegendLeagueList;
+      public bool positionEffectCorrectionList;
+      public bool cooperationBoostPeriodList;
+      public bool shopCategoryList;
+      public bool crystalShopCampaignList;
+      public bool crystalShopCampaignProductList;
+      public bool unitMotionList;
+      public bool guildSearchScoreList;
+      public bool missionList;
+      public bool missionAchievementList;
+      public bool luckyBoxList;
+      public bool treasureHuntList;
+      public bool missionRewardList;
+      public bool highEndDeviceList;
+      public bool bankProductBonusList;
+      public bool guildInvestList;
+      public bool guildInvestEffectList;
+      public bool guildInvestLevelList;
+      public bool guildInvestRewardList;
+      public bool guildLevelList;
     }
 
     /// <summary>
