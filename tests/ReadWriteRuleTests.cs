@@ -53,6 +53,23 @@ namespace Common.Tests
     }
 
     [Fact]
+    public void AStructWithNoKnownFieldsConsumesWhatArrivesInIt()
+    {
+      var stream = Message(oprot =>
+      {
+        Field(oprot, 18, TType.Struct, () => new Stage { Id = 5, Name = "inner" }.Write(oprot));
+        Field(oprot, 3, TType.I32, () => oprot.WriteI32(2001));
+      });
+
+      var result = new Common.Response.Quest.QuestResult();
+      result.Read(new TProtocol(stream));
+
+      Assert.Equal(stream.Length, stream.Position);
+      Assert.NotNull(result.FriendRequest);
+      Assert.Equal(2001, result.StageId);
+    }
+
+    [Fact]
     public void AKnownFieldOfAnotherWireTypeIsSkippedAndLeavesItsPropertyAlone()
     {
       var stream = Message(oprot =>
@@ -83,6 +100,10 @@ namespace Common.Tests
       Assert.False(unit.__isset.name);
       Assert.True(unit.__isset.id);
       Assert.False(unit.__isset.rarity);
+
+      var result = Wire.RoundTrip(new Common.Response.Quest.QuestResult { UnlockedStageIds = null, QuestRewardList = null, StageId = 1 });
+      Assert.False(result.__isset.unlockedStageIds);
+      Assert.False(result.__isset.questRewardList);
     }
   }
 }
