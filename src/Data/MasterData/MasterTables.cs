@@ -1,7 +1,8 @@
 using System;
 
-// The tables of MasterDataSet that have no class of their own. No file here names a field of any
-// of them, so each is a FieldlessStruct: Read consumes the whole struct, Write sends an empty one.
+// The tables of MasterDataSet that have no class of their own, and EnemySpecialAction (BattleUnit)
+// and PositionEffectGroup (BattleData). No file here names a field of any of them, so each is a
+// FieldlessStruct: Read consumes the whole struct, Write sends an empty one.
 namespace Common.Data.MasterData
 {
   [Serializable]
@@ -516,6 +517,16 @@ namespace Common.Data.MasterData
 
   [Serializable]
   public class GuildLevel : FieldlessStruct
+  {
+  }
+
+  [Serializable]
+  public class EnemySpecialAction : FieldlessStruct
+  {
+  }
+
+  [Serializable]
+  public class PositionEffectGroup : FieldlessStruct
   {
   }
 }
