@@ -6,6 +6,7 @@ extern alias ApacheThrift;
 
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 using Async = ApacheThrift::Thrift.Protocol;
 using Entities = ApacheThrift::Thrift.Protocol.Entities;
 
@@ -92,49 +93,54 @@ namespace Thrift.Protocol
       inner = new Async.TBinaryProtocol(transport);
     }
 
-    public void WriteStructBegin(TStruct struc) => inner.WriteStructBeginAsync(new Entities.TStruct(struc.Name), CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteStructEnd() => inner.WriteStructEndAsync(CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteFieldBegin(TField field) => inner.WriteFieldBeginAsync(new Entities.TField(field.Name, (Entities.TType) field.Type, field.ID), CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteFieldEnd() => inner.WriteFieldEndAsync(CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteFieldStop() => inner.WriteFieldStopAsync(CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteListBegin(TList list) => inner.WriteListBeginAsync(new Entities.TList((Entities.TType) list.ElementType, list.Count), CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteListEnd() => inner.WriteListEndAsync(CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteBool(bool b) => inner.WriteBoolAsync(b, CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteI32(int i32) => inner.WriteI32Async(i32, CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteI64(long i64) => inner.WriteI64Async(i64, CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteDouble(double d) => inner.WriteDoubleAsync(d, CancellationToken.None).GetAwaiter().GetResult();
-    public void WriteString(string s) => inner.WriteStringAsync(s, CancellationToken.None).GetAwaiter().GetResult();
+    /// <summary>Runs one call of the asynchronous protocol to its end.</summary>
+    internal static void Wait(Task call) => call.GetAwaiter().GetResult();
 
-    public TStruct ReadStructBegin() => new TStruct(inner.ReadStructBeginAsync(CancellationToken.None).AsTask().GetAwaiter().GetResult().Name);
-    public void ReadStructEnd() => inner.ReadStructEndAsync(CancellationToken.None).GetAwaiter().GetResult();
+    private static T Wait<T>(ValueTask<T> call) => call.AsTask().GetAwaiter().GetResult();
+
+    public void WriteStructBegin(TStruct struc) => Wait(inner.WriteStructBeginAsync(new Entities.TStruct(struc.Name), CancellationToken.None));
+    public void WriteStructEnd() => Wait(inner.WriteStructEndAsync(CancellationToken.None));
+    public void WriteFieldBegin(TField field) => Wait(inner.WriteFieldBeginAsync(new Entities.TField(field.Name, (Entities.TType) field.Type, field.ID), CancellationToken.None));
+    public void WriteFieldEnd() => Wait(inner.WriteFieldEndAsync(CancellationToken.None));
+    public void WriteFieldStop() => Wait(inner.WriteFieldStopAsync(CancellationToken.None));
+    public void WriteListBegin(TList list) => Wait(inner.WriteListBeginAsync(new Entities.TList((Entities.TType) list.ElementType, list.Count), CancellationToken.None));
+    public void WriteListEnd() => Wait(inner.WriteListEndAsync(CancellationToken.None));
+    public void WriteBool(bool b) => Wait(inner.WriteBoolAsync(b, CancellationToken.None));
+    public void WriteI32(int i32) => Wait(inner.WriteI32Async(i32, CancellationToken.None));
+    public void WriteI64(long i64) => Wait(inner.WriteI64Async(i64, CancellationToken.None));
+    public void WriteDouble(double d) => Wait(inner.WriteDoubleAsync(d, CancellationToken.None));
+    public void WriteString(string s) => Wait(inner.WriteStringAsync(s, CancellationToken.None));
+
+    public TStruct ReadStructBegin() => new TStruct(Wait(inner.ReadStructBeginAsync(CancellationToken.None)).Name);
+    public void ReadStructEnd() => Wait(inner.ReadStructEndAsync(CancellationToken.None));
 
     public TField ReadFieldBegin()
     {
-      Entities.TField field = inner.ReadFieldBeginAsync(CancellationToken.None).AsTask().GetAwaiter().GetResult();
+      Entities.TField field = Wait(inner.ReadFieldBeginAsync(CancellationToken.None));
       return new TField { Name = field.Name, Type = (TType) field.Type, ID = field.ID };
     }
 
-    public void ReadFieldEnd() => inner.ReadFieldEndAsync(CancellationToken.None).GetAwaiter().GetResult();
+    public void ReadFieldEnd() => Wait(inner.ReadFieldEndAsync(CancellationToken.None));
 
     public TList ReadListBegin()
     {
-      Entities.TList list = inner.ReadListBeginAsync(CancellationToken.None).AsTask().GetAwaiter().GetResult();
+      Entities.TList list = Wait(inner.ReadListBeginAsync(CancellationToken.None));
       return new TList((TType) list.ElementType, list.Count);
     }
 
-    public void ReadListEnd() => inner.ReadListEndAsync(CancellationToken.None).GetAwaiter().GetResult();
-    public bool ReadBool() => inner.ReadBoolAsync(CancellationToken.None).AsTask().GetAwaiter().GetResult();
-    public int ReadI32() => inner.ReadI32Async(CancellationToken.None).AsTask().GetAwaiter().GetResult();
-    public long ReadI64() => inner.ReadI64Async(CancellationToken.None).AsTask().GetAwaiter().GetResult();
-    public double ReadDouble() => inner.ReadDoubleAsync(CancellationToken.None).AsTask().GetAwaiter().GetResult();
-    public string ReadString() => inner.ReadStringAsync(CancellationToken.None).AsTask().GetAwaiter().GetResult();
+    public void ReadListEnd() => Wait(inner.ReadListEndAsync(CancellationToken.None));
+    public bool ReadBool() => Wait(inner.ReadBoolAsync(CancellationToken.None));
+    public int ReadI32() => Wait(inner.ReadI32Async(CancellationToken.None));
+    public long ReadI64() => Wait(inner.ReadI64Async(CancellationToken.None));
+    public double ReadDouble() => Wait(inner.ReadDoubleAsync(CancellationToken.None));
+    public string ReadString() => Wait(inner.ReadStringAsync(CancellationToken.None));
   }
 
   public static class TProtocolUtil
   {
     public static void Skip(TProtocol prot, TType type)
     {
-      Async.Utilities.TProtocolUtil.SkipAsync(prot.inner, (Entities.TType) type, CancellationToken.None).GetAwaiter().GetResult();
+      TProtocol.Wait(Async.Utilities.TProtocolUtil.SkipAsync(prot.inner, (Entities.TType) type, CancellationToken.None));
     }
   }
 }
