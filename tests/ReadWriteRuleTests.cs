@@ -105,5 +105,33 @@ namespace Common.Tests
       Assert.False(result.__isset.unlockedStageIds);
       Assert.False(result.__isset.questRewardList);
     }
+
+    /// <summary>A UI or game main thread: what is posted to it waits until its current call returns.</summary>
+    private class BusyThreadContext : System.Threading.SynchronizationContext
+    {
+      public override void Post(System.Threading.SendOrPostCallback callback, object state)
+      {
+      }
+    }
+
+    [Fact]
+    public void AFileIsWrittenAndReadOnAThreadWithASynchronizationContext()
+    {
+      var path = Path.GetTempFileName();
+      Stage read = null;
+      var thread = new System.Threading.Thread(() =>
+      {
+        System.Threading.SynchronizationContext.SetSynchronizationContext(new BusyThreadContext());
+        using (var file = File.Create(path))
+          new Stage { Id = 4, Name = new string('x', 20000) }.Write(new TProtocol(file));
+        using (var file = File.OpenRead(path))
+          (read = new Stage()).Read(new TProtocol(file));
+      }) { IsBackground = true };
+      thread.Start();
+
+      Assert.True(thread.Join(System.TimeSpan.FromSeconds(30)));
+      Assert.Equal((4, 20000), (read.Id, read.Name.Length));
+      File.Delete(path);
+    }
   }
 }

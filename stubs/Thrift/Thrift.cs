@@ -4,6 +4,7 @@
 // TProtocolUtil.SkipAsync.
 extern alias ApacheThrift;
 
+using System;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
@@ -93,54 +94,69 @@ namespace Thrift.Protocol
       inner = new Async.TBinaryProtocol(transport);
     }
 
-    /// <summary>Runs one call of the asynchronous protocol to its end.</summary>
-    internal static void Wait(Task call) => call.GetAwaiter().GetResult();
+    /// <summary>
+    /// Runs one call of the asynchronous protocol to its end, with no SynchronizationContext, so
+    /// that its awaits don't wait for the thread that this call blocks (a UI or game main thread).
+    /// </summary>
+    internal static void Wait(Func<Task> call) => Wait(async () => { await call(); return true; });
 
-    private static T Wait<T>(ValueTask<T> call) => call.AsTask().GetAwaiter().GetResult();
+    private static T Wait<T>(Func<ValueTask<T>> call)
+    {
+      SynchronizationContext caller = SynchronizationContext.Current;
+      SynchronizationContext.SetSynchronizationContext(null);
+      try
+      {
+        return call().AsTask().GetAwaiter().GetResult();
+      }
+      finally
+      {
+        SynchronizationContext.SetSynchronizationContext(caller);
+      }
+    }
 
-    public void WriteStructBegin(TStruct struc) => Wait(inner.WriteStructBeginAsync(new Entities.TStruct(struc.Name), CancellationToken.None));
-    public void WriteStructEnd() => Wait(inner.WriteStructEndAsync(CancellationToken.None));
-    public void WriteFieldBegin(TField field) => Wait(inner.WriteFieldBeginAsync(new Entities.TField(field.Name, (Entities.TType) field.Type, field.ID), CancellationToken.None));
-    public void WriteFieldEnd() => Wait(inner.WriteFieldEndAsync(CancellationToken.None));
-    public void WriteFieldStop() => Wait(inner.WriteFieldStopAsync(CancellationToken.None));
-    public void WriteListBegin(TList list) => Wait(inner.WriteListBeginAsync(new Entities.TList((Entities.TType) list.ElementType, list.Count), CancellationToken.None));
-    public void WriteListEnd() => Wait(inner.WriteListEndAsync(CancellationToken.None));
-    public void WriteBool(bool b) => Wait(inner.WriteBoolAsync(b, CancellationToken.None));
-    public void WriteI32(int i32) => Wait(inner.WriteI32Async(i32, CancellationToken.None));
-    public void WriteI64(long i64) => Wait(inner.WriteI64Async(i64, CancellationToken.None));
-    public void WriteDouble(double d) => Wait(inner.WriteDoubleAsync(d, CancellationToken.None));
-    public void WriteString(string s) => Wait(inner.WriteStringAsync(s, CancellationToken.None));
+    public void WriteStructBegin(TStruct struc) => Wait(() => inner.WriteStructBeginAsync(new Entities.TStruct(struc.Name), CancellationToken.None));
+    public void WriteStructEnd() => Wait(() => inner.WriteStructEndAsync(CancellationToken.None));
+    public void WriteFieldBegin(TField field) => Wait(() => inner.WriteFieldBeginAsync(new Entities.TField(field.Name, (Entities.TType) field.Type, field.ID), CancellationToken.None));
+    public void WriteFieldEnd() => Wait(() => inner.WriteFieldEndAsync(CancellationToken.None));
+    public void WriteFieldStop() => Wait(() => inner.WriteFieldStopAsync(CancellationToken.None));
+    public void WriteListBegin(TList list) => Wait(() => inner.WriteListBeginAsync(new Entities.TList((Entities.TType) list.ElementType, list.Count), CancellationToken.None));
+    public void WriteListEnd() => Wait(() => inner.WriteListEndAsync(CancellationToken.None));
+    public void WriteBool(bool b) => Wait(() => inner.WriteBoolAsync(b, CancellationToken.None));
+    public void WriteI32(int i32) => Wait(() => inner.WriteI32Async(i32, CancellationToken.None));
+    public void WriteI64(long i64) => Wait(() => inner.WriteI64Async(i64, CancellationToken.None));
+    public void WriteDouble(double d) => Wait(() => inner.WriteDoubleAsync(d, CancellationToken.None));
+    public void WriteString(string s) => Wait(() => inner.WriteStringAsync(s, CancellationToken.None));
 
-    public TStruct ReadStructBegin() => new TStruct(Wait(inner.ReadStructBeginAsync(CancellationToken.None)).Name);
-    public void ReadStructEnd() => Wait(inner.ReadStructEndAsync(CancellationToken.None));
+    public TStruct ReadStructBegin() => new TStruct(Wait(() => inner.ReadStructBeginAsync(CancellationToken.None)).Name);
+    public void ReadStructEnd() => Wait(() => inner.ReadStructEndAsync(CancellationToken.None));
 
     public TField ReadFieldBegin()
     {
-      Entities.TField field = Wait(inner.ReadFieldBeginAsync(CancellationToken.None));
+      Entities.TField field = Wait(() => inner.ReadFieldBeginAsync(CancellationToken.None));
       return new TField { Name = field.Name, Type = (TType) field.Type, ID = field.ID };
     }
 
-    public void ReadFieldEnd() => Wait(inner.ReadFieldEndAsync(CancellationToken.None));
+    public void ReadFieldEnd() => Wait(() => inner.ReadFieldEndAsync(CancellationToken.None));
 
     public TList ReadListBegin()
     {
-      Entities.TList list = Wait(inner.ReadListBeginAsync(CancellationToken.None));
+      Entities.TList list = Wait(() => inner.ReadListBeginAsync(CancellationToken.None));
       return new TList((TType) list.ElementType, list.Count);
     }
 
-    public void ReadListEnd() => Wait(inner.ReadListEndAsync(CancellationToken.None));
-    public bool ReadBool() => Wait(inner.ReadBoolAsync(CancellationToken.None));
-    public int ReadI32() => Wait(inner.ReadI32Async(CancellationToken.None));
-    public long ReadI64() => Wait(inner.ReadI64Async(CancellationToken.None));
-    public double ReadDouble() => Wait(inner.ReadDoubleAsync(CancellationToken.None));
-    public string ReadString() => Wait(inner.ReadStringAsync(CancellationToken.None));
+    public void ReadListEnd() => Wait(() => inner.ReadListEndAsync(CancellationToken.None));
+    public bool ReadBool() => Wait(() => inner.ReadBoolAsync(CancellationToken.None));
+    public int ReadI32() => Wait(() => inner.ReadI32Async(CancellationToken.None));
+    public long ReadI64() => Wait(() => inner.ReadI64Async(CancellationToken.None));
+    public double ReadDouble() => Wait(() => inner.ReadDoubleAsync(CancellationToken.None));
+    public string ReadString() => Wait(() => inner.ReadStringAsync(CancellationToken.None));
   }
 
   public static class TProtocolUtil
   {
     public static void Skip(TProtocol prot, TType type)
     {
-      TProtocol.Wait(Async.Utilities.TProtocolUtil.SkipAsync(prot.inner, (Entities.TType) type, CancellationToken.None));
+      TProtocol.Wait(() => Async.Utilities.TProtocolUtil.SkipAsync(prot.inner, (Entities.TType) type, CancellationToken.None));
     }
   }
 }
