@@ -219,101 +219,101 @@ namespace Common.Response.Siege
     {
       iprot.ReadStructBegin();
       while (true) {
-        TField ftField = iprot.ReadFieldBegin();
-        if (ftField.Type == TType.Stop) {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) {
           break;
         }
         // Field IDs 1 to 12 must match Write and the peer's schema. A known ID arriving with an
         // unexpected wire type is skipped rather than read, which leaves the property and its flag
         // untouched.
-        switch (ftField.ID) {
+        switch (field.ID) {
           case 1:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.Id = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 2:
-            if (ftField.Type == TType.String) {
+            if (field.Type == TType.String) {
               this.Name = iprot.ReadString();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 3:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.WeaponType = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 4:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.SkillSeriesId1 = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 5:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.SkillSeriesId2 = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 6:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.PassiveSkillSeriesId1 = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 7:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.PassiveSkillSeriesId2 = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 8:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.PassiveSkillSeriesId3 = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 9:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.PassiveSkillSeriesId4 = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 10:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.PassiveSkillSeriesId5 = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 11:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.SkillLevel = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 12:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.DisplayId = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           // Unknown IDs are skipped whole, so a stream carrying extra fields can still be read.
           default:
-            TProtocolUtil.Skip(iprot, ftField.Type);
+            TProtocolUtil.Skip(iprot, field.Type);
             break;
         }
         iprot.ReadFieldEnd();

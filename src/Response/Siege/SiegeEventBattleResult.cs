@@ -189,92 +189,92 @@ namespace Common.Response.Siege
     {
       iprot.ReadStructBegin();
       while (true) {
-        TField ftField = iprot.ReadFieldBegin();
-        if (ftField.Type == TType.Stop) {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) {
           break;
         }
-        switch (ftField.ID) {
+        switch (field.ID) {
           case 1:
-            if (ftField.Type == TType.Struct) {
+            if (field.Type == TType.Struct) {
               // Each nested struct field gets a fresh object before reading. A repeated field
               // therefore replaces the earlier object instead of merging into it.
               this.Updated = new Common.Data.GameData.GameDataSet();
               this.Updated.Read(iprot);
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 2:
-            if (ftField.Type == TType.Struct) {
+            if (field.Type == TType.Struct) {
               this.Deleted = new Common.Data.GameData.GameDataSet();
               this.Deleted.Read(iprot);
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 3:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.SiegeEventStageId = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 4:
-            if (ftField.Type == TType.Struct) {
+            if (field.Type == TType.Struct) {
               this.FriendRequest = new Common.Response.Quest.FriendRequest();
               this.FriendRequest.Read(iprot);
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 5:
-            if (ftField.Type == TType.Struct) {
+            if (field.Type == TType.Struct) {
               this.SiegeEventResult = new SiegeEventResult();
               this.SiegeEventResult.Read(iprot);
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 6:
-            if (ftField.Type == TType.Struct) {
+            if (field.Type == TType.Struct) {
               this.BeforeScore = new SiegeEventStageScoreResult();
               this.BeforeScore.Read(iprot);
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 7:
-            if (ftField.Type == TType.Struct) {
+            if (field.Type == TType.Struct) {
               this.AfterScore = new SiegeEventStageScoreResult();
               this.AfterScore.Read(iprot);
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 8:
-            if (ftField.Type == TType.I32) {
+            if (field.Type == TType.I32) {
               this.GuildRank = iprot.ReadI32();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 9:
-            if (ftField.Type == TType.I64) {
+            if (field.Type == TType.I64) {
               this.GuildScore = iprot.ReadI64();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           case 10:
-            if (ftField.Type == TType.Double) {
+            if (field.Type == TType.Double) {
               this.GuildBonusRate = iprot.ReadDouble();
             } else {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             }
             break;
           // Unknown IDs and known IDs with mismatched types are both skipped, not rejected.
           default:
-            TProtocolUtil.Skip(iprot, ftField.Type);
+            TProtocolUtil.Skip(iprot, field.Type);
             break;
         }
         iprot.ReadFieldEnd();

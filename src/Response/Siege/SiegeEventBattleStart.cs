@@ -85,28 +85,28 @@ namespace Common.Response.Siege
     {
       iprot.ReadStructBegin();
       while (true) {
-        TField ftField = iprot.ReadFieldBegin();
-        if (ftField.Type == TType.Stop) {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) {
           break;
         }
         // This if-chain acts as a switch on field ID: 1 Updated, 2 Deleted, 3 BattleData, 4
         // SiegeEventStageId. Any other ID, or a known ID with the wrong wire type, is skipped.
-        short fieldId = ftField.ID;
+        short fieldId = field.ID;
         if (fieldId != 1) {
           if (fieldId != 2) {
             if (fieldId != 3) {
               if (fieldId != 4) {
-                TProtocolUtil.Skip(iprot, ftField.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               } else {
-                if (ftField.Type != TType.I32) {
-                  TProtocolUtil.Skip(iprot, ftField.Type);
+                if (field.Type != TType.I32) {
+                  TProtocolUtil.Skip(iprot, field.Type);
                 } else {
                   this.SiegeEventStageId = iprot.ReadI32();
                 }
               }
             } else {
-              if (ftField.Type != TType.Struct) {
-                TProtocolUtil.Skip(iprot, ftField.Type);
+              if (field.Type != TType.Struct) {
+                TProtocolUtil.Skip(iprot, field.Type);
               } else {
                 // A new BattleData replaces any earlier one before the nested read, so if the
                 // field repeats, only the last copy is kept.
@@ -115,16 +115,16 @@ namespace Common.Response.Siege
               }
             }
           } else {
-            if (ftField.Type != TType.Struct) {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+            if (field.Type != TType.Struct) {
+              TProtocolUtil.Skip(iprot, field.Type);
             } else {
               this.Deleted = new Common.Data.GameData.GameDataSet();
               this.Deleted.Read(iprot);
             }
           }
         } else {
-          if (ftField.Type != TType.Struct) {
-            TProtocolUtil.Skip(iprot, ftField.Type);
+          if (field.Type != TType.Struct) {
+            TProtocolUtil.Skip(iprot, field.Type);
           } else {
             this.Updated = new Common.Data.GameData.GameDataSet();
             this.Updated.Read(iprot);

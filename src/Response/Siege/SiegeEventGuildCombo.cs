@@ -70,36 +70,36 @@ namespace Common.Response.Siege
     {
       iprot.ReadStructBegin();
       while (true) {
-        TField ftField = iprot.ReadFieldBegin();
-        if (ftField.Type == TType.Stop) {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) {
           break;
         }
         // Branch mapping is 1 ComboCount (i32), 2 UpdatedAt (i32), 3 LastUserId (i64). Keep it in
         // step with the IDs used in Write.
-        short fieldId = ftField.ID;
+        short fieldId = field.ID;
         if (fieldId != 1) {
           if (fieldId != 2) {
             if (fieldId != 3) {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
             } else {
               // LastUserId is the only 64-bit field here. An i32 sent under ID 3 is skipped and
               // leaves LastUserId unset.
-              if (ftField.Type != TType.I64) {
-                TProtocolUtil.Skip(iprot, ftField.Type);
+              if (field.Type != TType.I64) {
+                TProtocolUtil.Skip(iprot, field.Type);
               } else {
                 this.LastUserId = iprot.ReadI64();
               }
             }
           } else {
-            if (ftField.Type != TType.I32) {
-              TProtocolUtil.Skip(iprot, ftField.Type);
+            if (field.Type != TType.I32) {
+              TProtocolUtil.Skip(iprot, field.Type);
             } else {
               this.UpdatedAt = iprot.ReadI32();
             }
           }
         } else {
-          if (ftField.Type != TType.I32) {
-            TProtocolUtil.Skip(iprot, ftField.Type);
+          if (field.Type != TType.I32) {
+            TProtocolUtil.Skip(iprot, field.Type);
           } else {
             this.ComboCount = iprot.ReadI32();
           }

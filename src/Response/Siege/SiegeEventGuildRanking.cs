@@ -40,12 +40,12 @@ namespace Common.Response.Siege
     {
       iprot.ReadStructBegin();
       while (true) {
-        TField ftField = iprot.ReadFieldBegin();
-        if (ftField.Type == TType.Stop) {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) {
           break;
         }
-        if (ftField.ID == 1) {
-          if (ftField.Type == TType.List) {
+        if (field.ID == 1) {
+          if (field.Type == TType.List) {
             // A new list replaces the old one, so a repeated field does not append. The element
             // count comes from the list header, and an empty list still marks Ranking as set.
             this.Ranking = new List<SiegeEventRankGuild>();
@@ -57,10 +57,10 @@ namespace Common.Response.Siege
             }
             iprot.ReadListEnd();
           } else {
-            TProtocolUtil.Skip(iprot, ftField.Type);
+            TProtocolUtil.Skip(iprot, field.Type);
           }
         } else {
-          TProtocolUtil.Skip(iprot, ftField.Type);
+          TProtocolUtil.Skip(iprot, field.Type);
         }
         iprot.ReadFieldEnd();
       }
