@@ -177,8 +177,7 @@ namespace Common.Data.GameData
 		}
 
 		public override string ToString() {
-			string __sbuild = string.Empty;
-			return __sbuild;
+			return string.Empty;
 		}
 
 	}

@@ -85,7 +85,7 @@ namespace Common.Data.MasterData
           break;
         switch (field.ID)
         {
-          case (short) 1:
+          case 1:
             if (field.Type == TType.String)
             {
               this.GroupId = iprot.ReadString();
@@ -93,7 +93,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 2:
+          case 2:
             if (field.Type == TType.I32)
             {
               this.ProductId = iprot.ReadI32();
@@ -101,7 +101,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 3:
+          case 3:
             if (field.Type == TType.I32)
             {
               this.Weight = iprot.ReadI32();
@@ -131,7 +131,7 @@ namespace Common.Data.MasterData
         field.Type = TType.String;
         // These IDs must match the case labels in Read. Renumbering only one side makes the reader
         // skip the field.
-        field.ID = (short) 1;
+        field.ID = 1;
         oprot.WriteFieldBegin(field);
         oprot.WriteString(this.GroupId);
         oprot.WriteFieldEnd();
@@ -140,7 +140,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "productId";
         field.Type = TType.I32;
-        field.ID = (short) 2;
+        field.ID = 2;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.ProductId);
         oprot.WriteFieldEnd();
@@ -149,7 +149,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "weight";
         field.Type = TType.I32;
-        field.ID = (short) 3;
+        field.ID = 3;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Weight);
         oprot.WriteFieldEnd();

@@ -66,7 +66,7 @@ namespace Common.Data.MasterData
           break;
         switch (field.ID)
         {
-          case (short) 1:
+          case 1:
             if (field.Type == TType.I32)
             {
               this.Level = iprot.ReadI32();
@@ -74,7 +74,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 2:
+          case 2:
             if (field.Type == TType.I32)
             {
               this.Xp = iprot.ReadI32();
@@ -102,7 +102,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "level";
         field.Type = TType.I32;
-        field.ID = (short) 1;
+        field.ID = 1;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Level);
         oprot.WriteFieldEnd();
@@ -111,7 +111,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "xp";
         field.Type = TType.I32;
-        field.ID = (short) 2;
+        field.ID = 2;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Xp);
         oprot.WriteFieldEnd();

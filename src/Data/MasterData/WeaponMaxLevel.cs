@@ -65,7 +65,7 @@ namespace Common.Data.MasterData
           break;
         switch (field.ID)
         {
-          case (short) 1:
+          case 1:
             if (field.Type == TType.I32)
             {
               this.Id = iprot.ReadI32();
@@ -73,7 +73,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 2:
+          case 2:
             if (field.Type == TType.I32)
             {
               this.MaxLevel = iprot.ReadI32();
@@ -105,7 +105,7 @@ namespace Common.Data.MasterData
         field.Type = TType.I32;
         // The ID here and the case label in Read have to change together, or round-tripping
         // silently drops the field.
-        field.ID = (short) 1;
+        field.ID = 1;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Id);
         oprot.WriteFieldEnd();
@@ -114,7 +114,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "maxLevel";
         field.Type = TType.I32;
-        field.ID = (short) 2;
+        field.ID = 2;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.MaxLevel);
         oprot.WriteFieldEnd();

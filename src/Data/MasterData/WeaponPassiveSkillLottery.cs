@@ -99,7 +99,7 @@ namespace Common.Data.MasterData
           break;
         switch (field.ID)
         {
-          case (short) 1:
+          case 1:
             if (field.Type == TType.I32)
             {
               this.Id = iprot.ReadI32();
@@ -107,7 +107,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 2:
+          case 2:
             if (field.Type == TType.I32)
             {
               this.PassiveSkillSeriesId = iprot.ReadI32();
@@ -115,7 +115,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 3:
+          case 3:
             if (field.Type == TType.I32)
             {
               this.PassiveSkillExcludeId = iprot.ReadI32();
@@ -123,7 +123,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 4:
+          case 4:
             if (field.Type == TType.I32)
             {
               this.Weight = iprot.ReadI32();
@@ -153,7 +153,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "id";
         field.Type = TType.I32;
-        field.ID = (short) 1;
+        field.ID = 1;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Id);
         oprot.WriteFieldEnd();
@@ -162,7 +162,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "passiveSkillSeriesId";
         field.Type = TType.I32;
-        field.ID = (short) 2;
+        field.ID = 2;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.PassiveSkillSeriesId);
         oprot.WriteFieldEnd();
@@ -173,7 +173,7 @@ namespace Common.Data.MasterData
         field.Type = TType.I32;
         // ID 3 pairs with case 3 in Read. Changing one without the other sends
         // PassiveSkillExcludeId to the default branch, where it is skipped.
-        field.ID = (short) 3;
+        field.ID = 3;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.PassiveSkillExcludeId);
         oprot.WriteFieldEnd();
@@ -182,7 +182,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "weight";
         field.Type = TType.I32;
-        field.ID = (short) 4;
+        field.ID = 4;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Weight);
         oprot.WriteFieldEnd();

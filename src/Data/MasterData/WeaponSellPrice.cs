@@ -82,7 +82,7 @@ namespace Common.Data.MasterData
           break;
         switch (field.ID)
         {
-          case (short) 1:
+          case 1:
             if (field.Type == TType.I32)
             {
               this.Id = iprot.ReadI32();
@@ -90,7 +90,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 2:
+          case 2:
             if (field.Type == TType.I32)
             {
               this.Price = iprot.ReadI32();
@@ -98,7 +98,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 3:
+          case 3:
             if (field.Type == TType.I32)
             {
               this.MaxPrice = iprot.ReadI32();
@@ -128,7 +128,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "id";
         field.Type = TType.I32;
-        field.ID = (short) 1;
+        field.ID = 1;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Id);
         oprot.WriteFieldEnd();
@@ -137,7 +137,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "price";
         field.Type = TType.I32;
-        field.ID = (short) 2;
+        field.ID = 2;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Price);
         oprot.WriteFieldEnd();
@@ -146,7 +146,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "maxPrice";
         field.Type = TType.I32;
-        field.ID = (short) 3;
+        field.ID = 3;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.MaxPrice);
         oprot.WriteFieldEnd();

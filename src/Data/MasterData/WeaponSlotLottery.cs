@@ -83,7 +83,7 @@ namespace Common.Data.MasterData
           break;
         switch (field.ID)
         {
-          case (short) 1:
+          case 1:
             if (field.Type == TType.I32)
             {
               this.Id = iprot.ReadI32();
@@ -91,7 +91,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 2:
+          case 2:
             if (field.Type == TType.I32)
             {
               this.SlotNum = iprot.ReadI32();
@@ -99,7 +99,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 3:
+          case 3:
             if (field.Type == TType.I32)
             {
               this.Weight = iprot.ReadI32();
@@ -129,7 +129,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "id";
         field.Type = TType.I32;
-        field.ID = (short) 1;
+        field.ID = 1;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Id);
         oprot.WriteFieldEnd();
@@ -138,7 +138,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "slotNum";
         field.Type = TType.I32;
-        field.ID = (short) 2;
+        field.ID = 2;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.SlotNum);
         oprot.WriteFieldEnd();
@@ -147,7 +147,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "weight";
         field.Type = TType.I32;
-        field.ID = (short) 3;
+        field.ID = 3;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Weight);
         oprot.WriteFieldEnd();

@@ -209,7 +209,7 @@ namespace Common.Data.MasterData
           break;
         switch (field.ID)
         {
-          case (short) 1:
+          case 1:
             if (field.Type == TType.I32)
             {
               this.Id = iprot.ReadI32();
@@ -217,7 +217,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 2:
+          case 2:
             if (field.Type == TType.String)
             {
               this.Name = iprot.ReadString();
@@ -225,7 +225,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 3:
+          case 3:
             if (field.Type == TType.String)
             {
               this.Description = iprot.ReadString();
@@ -235,7 +235,7 @@ namespace Common.Data.MasterData
             break;
           // The jump from 3 to 6 is intentional in the ID numbering. Keep these IDs in step with
           // Write, not with the order of the properties.
-          case (short) 6:
+          case 6:
             if (field.Type == TType.I32)
             {
               this.NextWorldId = iprot.ReadI32();
@@ -243,7 +243,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 7:
+          case 7:
             if (field.Type == TType.I32)
             {
               this.BackgroundId = iprot.ReadI32();
@@ -251,7 +251,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 8:
+          case 8:
             if (field.Type == TType.I32)
             {
               this.BgmId = iprot.ReadI32();
@@ -259,7 +259,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 9:
+          case 9:
             if (field.Type == TType.I32)
             {
               this.ClearAreaId = iprot.ReadI32();
@@ -267,7 +267,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 10:
+          case 10:
             if (field.Type == TType.I32)
             {
               this.RewardId = iprot.ReadI32();
@@ -275,7 +275,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 11:
+          case 11:
             if (field.Type == TType.I32)
             {
               this.BannerId = iprot.ReadI32();
@@ -285,7 +285,7 @@ namespace Common.Data.MasterData
             break;
           // Only a Bool-typed field 12 sets IsInvisible. The same ID sent with an int type is
           // skipped, and the flag stays false.
-          case (short) 12:
+          case 12:
             if (field.Type == TType.Bool)
             {
               this.IsInvisible = iprot.ReadBool();
@@ -293,7 +293,7 @@ namespace Common.Data.MasterData
             }
             TProtocolUtil.Skip(iprot, field.Type);
             break;
-          case (short) 13:
+          case 13:
             if (field.Type == TType.I32)
             {
               this.StartAt = iprot.ReadI32();
@@ -323,7 +323,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "id";
         field.Type = TType.I32;
-        field.ID = (short) 1;
+        field.ID = 1;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.Id);
         oprot.WriteFieldEnd();
@@ -334,7 +334,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "name";
         field.Type = TType.String;
-        field.ID = (short) 2;
+        field.ID = 2;
         oprot.WriteFieldBegin(field);
         oprot.WriteString(this.Name);
         oprot.WriteFieldEnd();
@@ -345,7 +345,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "description";
         field.Type = TType.String;
-        field.ID = (short) 3;
+        field.ID = 3;
         oprot.WriteFieldBegin(field);
         oprot.WriteString(this.Description);
         oprot.WriteFieldEnd();
@@ -355,7 +355,7 @@ namespace Common.Data.MasterData
         field.Name = "nextWorldId";
         field.Type = TType.I32;
         // ID 6 must match case 6 in Read. IDs 4 and 5 stay unused on both sides.
-        field.ID = (short) 6;
+        field.ID = 6;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.NextWorldId);
         oprot.WriteFieldEnd();
@@ -364,7 +364,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "backgroundId";
         field.Type = TType.I32;
-        field.ID = (short) 7;
+        field.ID = 7;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.BackgroundId);
         oprot.WriteFieldEnd();
@@ -373,7 +373,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "bgmId";
         field.Type = TType.I32;
-        field.ID = (short) 8;
+        field.ID = 8;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.BgmId);
         oprot.WriteFieldEnd();
@@ -382,7 +382,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "clearAreaId";
         field.Type = TType.I32;
-        field.ID = (short) 9;
+        field.ID = 9;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.ClearAreaId);
         oprot.WriteFieldEnd();
@@ -391,7 +391,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "rewardId";
         field.Type = TType.I32;
-        field.ID = (short) 10;
+        field.ID = 10;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.RewardId);
         oprot.WriteFieldEnd();
@@ -400,7 +400,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "bannerId";
         field.Type = TType.I32;
-        field.ID = (short) 11;
+        field.ID = 11;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.BannerId);
         oprot.WriteFieldEnd();
@@ -411,7 +411,7 @@ namespace Common.Data.MasterData
         field.Type = TType.Bool;
         // The Bool type written here is what Read checks for on ID 12. Writing this field as I32
         // would make readers skip it.
-        field.ID = (short) 12;
+        field.ID = 12;
         oprot.WriteFieldBegin(field);
         oprot.WriteBool(this.IsInvisible);
         oprot.WriteFieldEnd();
@@ -420,7 +420,7 @@ namespace Common.Data.MasterData
       {
         field.Name = "startAt";
         field.Type = TType.I32;
-        field.ID = (short) 13;
+        field.ID = 13;
         oprot.WriteFieldBegin(field);
         oprot.WriteI32(this.StartAt);
         oprot.WriteFieldEnd();
