@@ -31,11 +31,11 @@ namespace Common.Data.GameData
 
 		public long Id {
 			get {
-				return (long)_id;
+				return _id;
 			}
 			set {
 				__isset.id = true;
-				this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._id = value;
 			}
 		}
 
@@ -46,11 +46,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public long UserId {
 			get {
-				return (long)_userId;
+				return _userId;
 			}
 			set {
 				__isset.userId = true;
-				this._userId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._userId = value;
 			}
 		}
 
@@ -61,11 +61,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public long RoomId {
 			get {
-				return (long)_roomId;
+				return _roomId;
 			}
 			set {
 				__isset.roomId = true;
-				this._roomId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._roomId = value;
 			}
 		}
 

@@ -30,11 +30,11 @@ namespace Common.Data.GameData
 
 		public long Id {
 			get {
-				return (long)_id;
+				return _id;
 			}
 			set {
 				__isset.id = true;
-				this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._id = value;
 			}
 		}
 
@@ -45,11 +45,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public long UserId {
 			get {
-				return (long)_userId;
+				return _userId;
 			}
 			set {
 				__isset.userId = true;
-				this._userId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._userId = value;
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace Common.Data.GameData
 		private CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _updatedAt;
 		public int UpdatedAt {
 			get {
-				return (int)_updatedAt;
+				return _updatedAt;
 			}
 			set {
 				__isset.updatedAt = true;
-				this._updatedAt = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._updatedAt = value;
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace Common.Data.GameData
 
 		/// <summary>
 		/// Values sit in obscured fields, so memory holds an encoded form. The getters and setters
-		/// cast on every access, so each read or write of a property converts again.
+		/// convert on every access, so each read or write of a property converts again.
 		/// </summary>
 		private CodeStage.AntiCheat.ObscuredTypes.ObscuredLong _userId;
 		[System.Serializable]
@@ -45,11 +45,11 @@ namespace Common.Data.GameData
 
 		public long UserId {
 			get {
-				return (long)_userId;
+				return _userId;
 			}
 			set {
 				__isset.userId = true;
-				this._userId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._userId = value;
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public long CooperationDeckId {
 			get {
-				return (long)_cooperationDeckId;
+				return _cooperationDeckId;
 			}
 			set {
 				__isset.cooperationDeckId = true;
-				this._cooperationDeckId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._cooperationDeckId = value;
 			}
 		}
 
@@ -75,11 +75,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public int StageId {
 			get {
-				return (int)_stageId;
+				return _stageId;
 			}
 			set {
 				__isset.stageId = true;
-				this._stageId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._stageId = value;
 			}
 		}
 
@@ -94,13 +94,13 @@ namespace Common.Data.GameData
 		/// </summary>
 		public int Status {
 			get {
-				return (int)_status;
+				return _status;
 			}
 			// There is no range check. Any int, including values outside the 0 to 4 listed above,
 			// is stored and sent unchanged.
 			set {
 				__isset.status = true;
-				this._status = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._status = value;
 			}
 		}
 
@@ -110,11 +110,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public int Point {
 			get {
-				return (int)_point;
+				return _point;
 			}
 			set {
 				__isset.point = true;
-				this._point = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._point = value;
 			}
 		}
 
@@ -124,11 +124,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public int ContinueCount {
 			get {
-				return (int)_continueCount;
+				return _continueCount;
 			}
 			set {
 				__isset.continueCount = true;
-				this._continueCount = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._continueCount = value;
 			}
 		}
 
@@ -142,22 +142,22 @@ namespace Common.Data.GameData
 		/// </summary>
 		public int RemainFirstMatchRewardNum {
 			get {
-				return (int)_remainFirstMatchRewardNum;
+				return _remainFirstMatchRewardNum;
 			}
 			set {
 				__isset.remainFirstMatchRewardNum = true;
-				this._remainFirstMatchRewardNum = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._remainFirstMatchRewardNum = value;
 			}
 		}
 
 		private CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _startedAt;
 		public int StartedAt {
 			get {
-				return (int)_startedAt;
+				return _startedAt;
 			}
 			set {
 				__isset.startedAt = true;
-				this._startedAt = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._startedAt = value;
 			}
 		}
 

@@ -30,11 +30,11 @@ namespace Common.Data.GameData
 
 		public long Id {
 			get {
-				return (long)_id;
+				return _id;
 			}
 			set {
 				__isset.id = true;
-				this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._id = value;
 			}
 		}
 
@@ -45,11 +45,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public long UserId {
 			get {
-				return (long)_userId;
+				return _userId;
 			}
 			set {
 				__isset.userId = true;
-				this._userId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._userId = value;
 			}
 		}
 
@@ -61,12 +61,12 @@ namespace Common.Data.GameData
 		/// </summary>
 		public int CommentType {
 			get {
-				return (int)_commentType;
+				return _commentType;
 			}
 			// Only 1 and 2 are listed above, but any int is stored and sent as is.
 			set {
 				__isset.commentType = true;
-				this._commentType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._commentType = value;
 			}
 		}
 

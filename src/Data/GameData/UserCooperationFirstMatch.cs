@@ -30,11 +30,11 @@ namespace Common.Data.GameData
 
 		public long Id {
 			get {
-				return (long)_id;
+				return _id;
 			}
 			set {
 				__isset.id = true;
-				this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._id = value;
 			}
 		}
 
@@ -49,11 +49,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public int PeriodId {
 			get {
-				return (int)_periodId;
+				return _periodId;
 			}
 			set {
 				__isset.periodId = true;
-				this._periodId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+				this._periodId = value;
 			}
 		}
 
@@ -68,11 +68,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public long UserId {
 			get {
-				return (long)_userId;
+				return _userId;
 			}
 			set {
 				__isset.userId = true;
-				this._userId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._userId = value;
 			}
 		}
 
@@ -87,11 +87,11 @@ namespace Common.Data.GameData
 		/// </summary>
 		public long TargetUserId {
 			get {
-				return (long)_targetUserId;
+				return _targetUserId;
 			}
 			set {
 				__isset.targetUserId = true;
-				this._targetUserId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredLong)value;
+				this._targetUserId = value;
 			}
 		}
 

@@ -122,7 +122,7 @@ namespace Common.Data.GameData
       // cost every time.
       get
       {
-        return (long)this._id;
+        return this._id;
       }
       // The flag is raised before the store, and any assignment counts, including one that repeats
       // the current value.
@@ -138,7 +138,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (long)this._userId;
+        return this._userId;
       }
       set
       {
@@ -152,7 +152,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._unitId;
+        return this._unitId;
       }
       set
       {
@@ -166,7 +166,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._unitSeriesId;
+        return this._unitSeriesId;
       }
       set
       {
@@ -180,7 +180,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._xp;
+        return this._xp;
       }
       set
       {
@@ -194,7 +194,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._friendship;
+        return this._friendship;
       }
       set
       {
@@ -208,7 +208,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._overLimitNum;
+        return this._overLimitNum;
       }
       set
       {
@@ -222,7 +222,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._skillLevel;
+        return this._skillLevel;
       }
       set
       {
@@ -236,7 +236,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._leaderSkillLevel;
+        return this._leaderSkillLevel;
       }
       set
       {
@@ -252,7 +252,7 @@ namespace Common.Data.GameData
       // represented here.
       get
       {
-        return (int)this._createdAt;
+        return this._createdAt;
       }
       set
       {
@@ -267,7 +267,7 @@ namespace Common.Data.GameData
       // Also 32-bit, field ID 12, with the same range limit as CreatedAt.
       get
       {
-        return (int)this._updatedAt;
+        return this._updatedAt;
       }
       set
       {
@@ -282,7 +282,7 @@ namespace Common.Data.GameData
       // Sent as field ID 13. The bits are carried as they are; this class does not interpret them.
       get
       {
-        return (int)this._slotFlags;
+        return this._slotFlags;
       }
       set
       {
@@ -297,7 +297,7 @@ namespace Common.Data.GameData
       // Sent as field ID 14. The bits are passed through unchanged.
       get
       {
-        return (int)this._triangleFlags;
+        return this._triangleFlags;
       }
       set
       {
@@ -313,7 +313,7 @@ namespace Common.Data.GameData
       // slots are added or moved.
       get
       {
-        return (long)this._userMateriaId1;
+        return this._userMateriaId1;
       }
       set
       {
@@ -327,7 +327,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (long)this._userMateriaId2;
+        return this._userMateriaId2;
       }
       set
       {
@@ -341,7 +341,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (long)this._userMateriaId3;
+        return this._userMateriaId3;
       }
       set
       {
@@ -355,7 +355,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (long)this._userMateriaId4;
+        return this._userMateriaId4;
       }
       set
       {
@@ -369,7 +369,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (long)this._userMateriaId5;
+        return this._userMateriaId5;
       }
       set
       {
@@ -383,7 +383,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (long)this._userMateriaId6;
+        return this._userMateriaId6;
       }
       set
       {
@@ -397,7 +397,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addHp;
+        return this._addHp;
       }
       set
       {
@@ -411,7 +411,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addAttack;
+        return this._addAttack;
       }
       set
       {
@@ -425,7 +425,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addDefense;
+        return this._addDefense;
       }
       set
       {
@@ -439,7 +439,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addAgility;
+        return this._addAgility;
       }
       set
       {
@@ -455,7 +455,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addVitality;
+        return this._addVitality;
       }
       set
       {
@@ -469,7 +469,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addCriticalRate;
+        return this._addCriticalRate;
       }
       set
       {
@@ -483,7 +483,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addEvasionRate;
+        return this._addEvasionRate;
       }
       set
       {
@@ -497,7 +497,7 @@ namespace Common.Data.GameData
     {
       get
       {
-        return (int)this._addResistanceRate;
+        return this._addResistanceRate;
       }
       set
       {
@@ -512,7 +512,7 @@ namespace Common.Data.GameData
       // Field ID 29. It sits between the bonus stats, so its ID does not follow the materia slots.
       get
       {
-        return (long)this._userWeaponId;
+        return this._userWeaponId;
       }
       set
       {
@@ -527,7 +527,7 @@ namespace Common.Data.GameData
       // Field ID 30, the highest ID this class reads or writes.
       get
       {
-        return (int)this._addLuck;
+        return this._addLuck;
       }
       set
       {

@@ -9,8 +9,8 @@ namespace Common.Data.MasterData {
 	{
 		/// <summary>
 		/// The numeric fields are ObscuredInt, so their raw value in memory differs from the
-		/// logical int. Reads and writes go through the implicit conversions, as in the (int) casts
-		/// in the getters.
+		/// logical int. Reads and writes go through the implicit conversions, as in the
+		/// getters.
 		/// </summary>
 		private global::CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _id;
 		private string _name;
@@ -98,9 +98,9 @@ namespace Common.Data.MasterData {
 		public int Id
 		{
 			get {
-				// The cast converts the ObscuredInt back to a plain int, and the logical value
+				// The ObscuredInt converts back to a plain int, and the logical value
 				// comes back unchanged.
-				return (int)_id;
+				return _id;
 			}
 			set
 			{
@@ -137,7 +137,7 @@ namespace Common.Data.MasterData {
 		public int WorldId
 		{
 			get {
-				return (int)_worldId;
+				return _worldId;
 			}
 			set
 			{
@@ -149,7 +149,7 @@ namespace Common.Data.MasterData {
 		public int NextAreaId
 		{
 			get {
-				return (int)_nextAreaId;
+				return _nextAreaId;
 			}
 			set
 			{
@@ -161,7 +161,7 @@ namespace Common.Data.MasterData {
 		public int GuestUnitId1
 		{
 			get {
-				return (int)_guestUnitId1;
+				return _guestUnitId1;
 			}
 			set
 			{
@@ -173,7 +173,7 @@ namespace Common.Data.MasterData {
 		public int ClearStageId
 		{
 			get {
-				return (int)_clearStageId;
+				return _clearStageId;
 			}
 			set
 			{
@@ -185,7 +185,7 @@ namespace Common.Data.MasterData {
 		public int AddMaxEnergy
 		{
 			get {
-				return (int)_addMaxEnergy;
+				return _addMaxEnergy;
 			}
 			set
 			{
@@ -197,7 +197,7 @@ namespace Common.Data.MasterData {
 		public int AddMaxFriendNum
 		{
 			get {
-				return (int)_addMaxFriendNum;
+				return _addMaxFriendNum;
 			}
 			set
 			{
@@ -209,7 +209,7 @@ namespace Common.Data.MasterData {
 		public int SortId
 		{
 			get {
-				return (int)_sortId;
+				return _sortId;
 			}
 			set
 			{
@@ -221,7 +221,7 @@ namespace Common.Data.MasterData {
 		public int EnemyAttributions
 		{
 			get {
-				return (int)_enemyAttributions;
+				return _enemyAttributions;
 			}
 			set
 			{
@@ -233,7 +233,7 @@ namespace Common.Data.MasterData {
 		public int DropId1
 		{
 			get {
-				return (int)_dropId1;
+				return _dropId1;
 			}
 			set
 			{
@@ -245,7 +245,7 @@ namespace Common.Data.MasterData {
 		public int DropId2
 		{
 			get {
-				return (int)_dropId2;
+				return _dropId2;
 			}
 			set
 			{
@@ -257,7 +257,7 @@ namespace Common.Data.MasterData {
 		public int DropId3
 		{
 			get {
-				return (int)_dropId3;
+				return _dropId3;
 			}
 			set
 			{
@@ -269,7 +269,7 @@ namespace Common.Data.MasterData {
 		public int DisplayPositionEffectId1
 		{
 			get {
-				return (int)_displayPositionEffectId1;
+				return _displayPositionEffectId1;
 			}
 			set
 			{
@@ -281,7 +281,7 @@ namespace Common.Data.MasterData {
 		public int DisplayPositionEffectId2
 		{
 			get {
-				return (int)_displayPositionEffectId2;
+				return _displayPositionEffectId2;
 			}
 			set
 			{
@@ -293,7 +293,7 @@ namespace Common.Data.MasterData {
 		public int DisplayPositionEffectId3
 		{
 			get {
-				return (int)_displayPositionEffectId3;
+				return _displayPositionEffectId3;
 			}
 			set
 			{
@@ -305,7 +305,7 @@ namespace Common.Data.MasterData {
 		public int RestrictedUnitSeriesId1
 		{
 			get {
-				return (int)_restrictedUnitSeriesId1;
+				return _restrictedUnitSeriesId1;
 			}
 			set
 			{
@@ -317,7 +317,7 @@ namespace Common.Data.MasterData {
 		public int RestrictedUnitSeriesId2
 		{
 			get {
-				return (int)_restrictedUnitSeriesId2;
+				return _restrictedUnitSeriesId2;
 			}
 			set
 			{
@@ -329,7 +329,7 @@ namespace Common.Data.MasterData {
 		public int IconId
 		{
 			get {
-				return (int)_iconId;
+				return _iconId;
 			}
 			set
 			{
@@ -341,7 +341,7 @@ namespace Common.Data.MasterData {
 		public int UnitImagePosX
 		{
 			get {
-				return (int)_unitImagePosX;
+				return _unitImagePosX;
 			}
 			set
 			{
@@ -353,7 +353,7 @@ namespace Common.Data.MasterData {
 		public int UnitImagePosY
 		{
 			get {
-				return (int)_unitImagePosY;
+				return _unitImagePosY;
 			}
 			set
 			{
@@ -365,7 +365,7 @@ namespace Common.Data.MasterData {
 		public int UnitImageScale
 		{
 			get {
-				return (int)_unitImageScale;
+				return _unitImageScale;
 			}
 			set
 			{
@@ -377,7 +377,7 @@ namespace Common.Data.MasterData {
 		public int IconType
 		{
 			get {
-				return (int)_iconType;
+				return _iconType;
 			}
 			set
 			{
@@ -389,7 +389,7 @@ namespace Common.Data.MasterData {
 		public int GuestUnitId2
 		{
 			get {
-				return (int)_guestUnitId2;
+				return _guestUnitId2;
 			}
 			set
 			{
@@ -401,7 +401,7 @@ namespace Common.Data.MasterData {
 		public int GuestUnitId3
 		{
 			get {
-				return (int)_guestUnitId3;
+				return _guestUnitId3;
 			}
 			set
 			{
@@ -413,7 +413,7 @@ namespace Common.Data.MasterData {
 		public int SummonUnitId
 		{
 			get {
-				return (int)_summonUnitId;
+				return _summonUnitId;
 			}
 			set
 			{
@@ -437,7 +437,7 @@ namespace Common.Data.MasterData {
 		public int ShopCategoryId
 		{
 			get {
-				return (int)_shopCategoryId;
+				return _shopCategoryId;
 			}
 			set
 			{
@@ -981,7 +981,7 @@ namespace Common.Data.MasterData {
 		public int AreaId
 		{
 			get {
-				return (int)_areaId;
+				return _areaId;
 			}
 			set
 			{
@@ -993,7 +993,7 @@ namespace Common.Data.MasterData {
 		public int NeedStar
 		{
 			get {
-				return (int)_needStar;
+				return _needStar;
 			}
 			set
 			{
@@ -1006,7 +1006,7 @@ namespace Common.Data.MasterData {
 		public int RewardId
 		{
 			get {
-				return (int)_rewardId;
+				return _rewardId;
 			}
 			set
 			{

@@ -148,11 +148,11 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int Id {
             get {
-                return (int)_id;
+                return _id;
             }
             set {
                 this.__isset.id = true;
-                this._id = (ObscuredInt)value;
+                this._id = value;
             }
         }
 
@@ -175,51 +175,51 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int StartAt {
             get {
-                return (int)_startAt;
+                return _startAt;
             }
             set {
                 this.__isset.startAt = true;
-                this._startAt = (ObscuredInt)value;
+                this._startAt = value;
             }
         }
 
         public int EndAt {
             get {
-                return (int)_endAt;
+                return _endAt;
             }
             set {
                 this.__isset.endAt = true;
-                this._endAt = (ObscuredInt)value;
+                this._endAt = value;
             }
         }
 
         public int PaymentType {
             get {
-                return (int)_paymentType;
+                return _paymentType;
             }
             set {
                 this.__isset.paymentType = true;
-                this._paymentType = (ObscuredInt)value;
+                this._paymentType = value;
             }
         }
 
         public int Price {
             get {
-                return (int)_price;
+                return _price;
             }
             set {
                 this.__isset.price = true;
-                this._price = (ObscuredInt)value;
+                this._price = value;
             }
         }
 
         public int TicketId {
             get {
-                return (int)_ticketId;
+                return _ticketId;
             }
             set {
                 this.__isset.ticketId = true;
-                this._ticketId = (ObscuredInt)value;
+                this._ticketId = value;
             }
         }
 
@@ -304,81 +304,81 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int Weight1 {
             get {
-                return (int)_weight1;
+                return _weight1;
             }
             set {
                 this.__isset.weight1 = true;
-                this._weight1 = (ObscuredInt)value;
+                this._weight1 = value;
             }
         }
 
         public int Weight2 {
             get {
-                return (int)_weight2;
+                return _weight2;
             }
             set {
                 this.__isset.weight2 = true;
-                this._weight2 = (ObscuredInt)value;
+                this._weight2 = value;
             }
         }
 
         public int Weight3 {
             get {
-                return (int)_weight3;
+                return _weight3;
             }
             set {
                 this.__isset.weight3 = true;
-                this._weight3 = (ObscuredInt)value;
+                this._weight3 = value;
             }
         }
 
         public int Weight4 {
             get {
-                return (int)_weight4;
+                return _weight4;
             }
             set {
                 this.__isset.weight4 = true;
-                this._weight4 = (ObscuredInt)value;
+                this._weight4 = value;
             }
         }
 
         public int Weight5 {
             get {
-                return (int)_weight5;
+                return _weight5;
             }
             set {
                 this.__isset.weight5 = true;
-                this._weight5 = (ObscuredInt)value;
+                this._weight5 = value;
             }
         }
 
         public int Weight6 {
             get {
-                return (int)_weight6;
+                return _weight6;
             }
             set {
                 this.__isset.weight6 = true;
-                this._weight6 = (ObscuredInt)value;
+                this._weight6 = value;
             }
         }
 
         public int Weight7 {
             get {
-                return (int)_weight7;
+                return _weight7;
             }
             set {
                 this.__isset.weight7 = true;
-                this._weight7 = (ObscuredInt)value;
+                this._weight7 = value;
             }
         }
 
         public int BannerId {
             get {
-                return (int)_bannerId;
+                return _bannerId;
             }
             set {
                 this.__isset.bannerId = true;
-                this._bannerId = (ObscuredInt)value;
+                this._bannerId = value;
             }
         }
 
@@ -418,61 +418,61 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int DisplayUnitId1 {
             get {
-                return (int)_displayUnitId1;
+                return _displayUnitId1;
             }
             set {
                 this.__isset.displayUnitId1 = true;
-                this._displayUnitId1 = (ObscuredInt)value;
+                this._displayUnitId1 = value;
             }
         }
 
         public int DisplayUnitId2 {
             get {
-                return (int)_displayUnitId2;
+                return _displayUnitId2;
             }
             set {
                 this.__isset.displayUnitId2 = true;
-                this._displayUnitId2 = (ObscuredInt)value;
+                this._displayUnitId2 = value;
             }
         }
 
         public int DisplayUnitId3 {
             get {
-                return (int)_displayUnitId3;
+                return _displayUnitId3;
             }
             set {
                 this.__isset.displayUnitId3 = true;
-                this._displayUnitId3 = (ObscuredInt)value;
+                this._displayUnitId3 = value;
             }
         }
 
         public int DisplayUnitId4 {
             get {
-                return (int)_displayUnitId4;
+                return _displayUnitId4;
             }
             set {
                 this.__isset.displayUnitId4 = true;
-                this._displayUnitId4 = (ObscuredInt)value;
+                this._displayUnitId4 = value;
             }
         }
 
         public int DisplayUnitId5 {
             get {
-                return (int)_displayUnitId5;
+                return _displayUnitId5;
             }
             set {
                 this.__isset.displayUnitId5 = true;
-                this._displayUnitId5 = (ObscuredInt)value;
+                this._displayUnitId5 = value;
             }
         }
 
         public int Priority {
             get {
-                return (int)_priority;
+                return _priority;
             }
             set {
                 this.__isset.priority = true;
-                this._priority = (ObscuredInt)value;
+                this._priority = value;
             }
         }
 
@@ -532,21 +532,21 @@ namespace Common.Data.MasterData {
 
         public int TopicPriority {
             get {
-                return (int)_topicPriority;
+                return _topicPriority;
             }
             set {
                 this.__isset.topicPriority = true;
-                this._topicPriority = (ObscuredInt)value;
+                this._topicPriority = value;
             }
         }
 
         public int Type {
             get {
-                return (int)_type;
+                return _type;
             }
             set {
                 this.__isset.type = true;
-                this._type = (ObscuredInt)value;
+                this._type = value;
             }
         }
 
@@ -556,41 +556,41 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int BuyLimitDay {
             get {
-                return (int)_buyLimitDay;
+                return _buyLimitDay;
             }
             set {
                 this.__isset.buyLimitDay = true;
-                this._buyLimitDay = (ObscuredInt)value;
+                this._buyLimitDay = value;
             }
         }
 
         public int BuyLimit {
             get {
-                return (int)_buyLimit;
+                return _buyLimit;
             }
             set {
                 this.__isset.buyLimit = true;
-                this._buyLimit = (ObscuredInt)value;
+                this._buyLimit = value;
             }
         }
 
         public int SpecialPrizeNum {
             get {
-                return (int)_specialPrizeNum;
+                return _specialPrizeNum;
             }
             set {
                 this.__isset.specialPrizeNum = true;
-                this._specialPrizeNum = (ObscuredInt)value;
+                this._specialPrizeNum = value;
             }
         }
 
         public int SpecialPrizeRarity {
             get {
-                return (int)_specialPrizeRarity;
+                return _specialPrizeRarity;
             }
             set {
                 this.__isset.specialPrizeRarity = true;
-                this._specialPrizeRarity = (ObscuredInt)value;
+                this._specialPrizeRarity = value;
             }
         }
 
@@ -600,21 +600,21 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int LockInterval {
             get {
-                return (int)_lockInterval;
+                return _lockInterval;
             }
             set {
                 this.__isset.lockInterval = true;
-                this._lockInterval = (ObscuredInt)value;
+                this._lockInterval = value;
             }
         }
 
         public int NoviceLimitTime {
             get {
-                return (int)_noviceLimitTime;
+                return _noviceLimitTime;
             }
             set {
                 this.__isset.noviceLimitTime = true;
-                this._noviceLimitTime = (ObscuredInt)value;
+                this._noviceLimitTime = value;
             }
         }
 
@@ -624,41 +624,41 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int BonusRewardId {
             get {
-                return (int)_bonusRewardId;
+                return _bonusRewardId;
             }
             set {
                 this.__isset.bonusRewardId = true;
-                this._bonusRewardId = (ObscuredInt)value;
+                this._bonusRewardId = value;
             }
         }
 
         public int MultiBonusRewardId {
             get {
-                return (int)_multiBonusRewardId;
+                return _multiBonusRewardId;
             }
             set {
                 this.__isset.multiBonusRewardId = true;
-                this._multiBonusRewardId = (ObscuredInt)value;
+                this._multiBonusRewardId = value;
             }
         }
 
         public int NewsId {
             get {
-                return (int)_newsId;
+                return _newsId;
             }
             set {
                 this.__isset.newsId = true;
-                this._newsId = (ObscuredInt)value;
+                this._newsId = value;
             }
         }
 
         public int ShopCategoryId {
             get {
-                return (int)_shopCategoryId;
+                return _shopCategoryId;
             }
             set {
                 this.__isset.shopCategoryId = true;
-                this._shopCategoryId = (ObscuredInt)value;
+                this._shopCategoryId = value;
             }
         }
 

@@ -137,14 +137,14 @@ namespace Common.Data.MasterData {
     {
       get
       {
-        return (int) _version;
+        return _version;
       }
       set
       {
         // The flag is raised before the store and is never lowered here. Once Version has been
         // assigned, even to 0, __isset.version stays true for the life of this instance.
         __isset.version = true;
-        this._version = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._version = value;
       }
     }
 

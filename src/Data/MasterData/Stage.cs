@@ -8,15 +8,15 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int Id {
       get {
-        // The cast to int is needed because the backing field is obscured. Each read decodes the
+        // The backing field is obscured, so it converts to int here. Each read decodes the
         // value, so a hot loop should copy the value to a local.
-        return (int)_id;
+        return _id;
       }
       set {
         // Every setter marks its isset flag, even when the value is the type default. Any
         // assignment therefore makes the field part of the next Write.
         __isset.id = true;
-        this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._id = value;
       }
     }
     
@@ -40,11 +40,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int Difficulty {
       get {
-        return (int)_difficulty;
+        return _difficulty;
       }
       set {
         __isset.difficulty = true;
-        this._difficulty = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._difficulty = value;
       }
     }
     
@@ -54,11 +54,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int WorldId {
       get {
-        return (int)_worldId;
+        return _worldId;
       }
       set {
         __isset.worldId = true;
-        this._worldId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._worldId = value;
       }
     }
     
@@ -68,11 +68,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int AreaId {
       get {
-        return (int)_areaId;
+        return _areaId;
       }
       set {
         __isset.areaId = true;
-        this._areaId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._areaId = value;
       }
     }
     
@@ -82,11 +82,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int OrderId {
       get {
-        return (int)_orderId;
+        return _orderId;
       }
       set {
         __isset.orderId = true;
-        this._orderId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._orderId = value;
       }
     }
     
@@ -96,11 +96,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int WaveNum {
       get {
-        return (int)_waveNum;
+        return _waveNum;
       }
       set {
         __isset.waveNum = true;
-        this._waveNum = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._waveNum = value;
       }
     }
     
@@ -110,11 +110,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int NextStageId {
       get {
-        return (int)_nextStageId;
+        return _nextStageId;
       }
       set {
         __isset.nextStageId = true;
-        this._nextStageId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._nextStageId = value;
       }
     }
     
@@ -124,11 +124,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int Cost {
       get {
-        return (int)_cost;
+        return _cost;
       }
       set {
         __isset.cost = true;
-        this._cost = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._cost = value;
       }
     }
     
@@ -138,11 +138,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int RewardId {
       get {
-        return (int)_rewardId;
+        return _rewardId;
       }
       set {
         __isset.rewardId = true;
-        this._rewardId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._rewardId = value;
       }
     }
     
@@ -152,11 +152,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int DifficultyRewardId {
       get {
-        return (int)_difficultyRewardId;
+        return _difficultyRewardId;
       }
       set {
         __isset.difficultyRewardId = true;
-        this._difficultyRewardId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._difficultyRewardId = value;
       }
     }
     
@@ -166,11 +166,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int StageType {
       get {
-        return (int)_stageType;
+        return _stageType;
       }
       set {
         __isset.stageType = true;
-        this._stageType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._stageType = value;
       }
     }
     
@@ -180,11 +180,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int RecommendedLevel {
       get {
-        return (int)_recommendedLevel;
+        return _recommendedLevel;
       }
       set {
         __isset.recommendedLevel = true;
-        this._recommendedLevel = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._recommendedLevel = value;
       }
     }
     
@@ -194,11 +194,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int DefaultEnemyGroupId {
       get {
-        return (int)_defaultEnemyGroupId;
+        return _defaultEnemyGroupId;
       }
       set {
         __isset.defaultEnemyGroupId = true;
-        this._defaultEnemyGroupId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._defaultEnemyGroupId = value;
       }
     }
     
@@ -208,11 +208,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int EnemyLevel {
       get {
-        return (int)_enemyLevel;
+        return _enemyLevel;
       }
       set {
         __isset.enemyLevel = true;
-        this._enemyLevel = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._enemyLevel = value;
       }
     }
     
@@ -222,11 +222,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int ResultBonusId {
       get {
-        return (int)_resultBonusId;
+        return _resultBonusId;
       }
       set {
         __isset.resultBonusId = true;
-        this._resultBonusId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._resultBonusId = value;
       }
     }
     
@@ -236,11 +236,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int StandardActionCnt {
       get {
-        return (int)_standardActionCnt;
+        return _standardActionCnt;
       }
       set {
         __isset.standardActionCnt = true;
-        this._standardActionCnt = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._standardActionCnt = value;
       }
     }
     
@@ -250,11 +250,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int EnemyAiType {
       get {
-        return (int)_enemyAiType;
+        return _enemyAiType;
       }
       set {
         __isset.enemyAiType = true;
-        this._enemyAiType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._enemyAiType = value;
       }
     }
     
@@ -264,11 +264,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int PositionEffectGroupId {
       get {
-        return (int)_positionEffectGroupId;
+        return _positionEffectGroupId;
       }
       set {
         __isset.positionEffectGroupId = true;
-        this._positionEffectGroupId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._positionEffectGroupId = value;
       }
     }
     
@@ -278,11 +278,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int EnemyMp {
       get {
-        return (int)_enemyMp;
+        return _enemyMp;
       }
       set {
         __isset.enemyMp = true;
-        this._enemyMp = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._enemyMp = value;
       }
     }
     
@@ -292,11 +292,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int BackgroundId {
       get {
-        return (int)_backgroundId;
+        return _backgroundId;
       }
       set {
         __isset.backgroundId = true;
-        this._backgroundId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._backgroundId = value;
       }
     }
     
@@ -310,33 +310,33 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int DropId1 {
       get {
-        return (int)_dropId1;
+        return _dropId1;
       }
       set {
         __isset.dropId1 = true;
-        this._dropId1 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._dropId1 = value;
       }
     }
     
     private CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _dropId2;
     public int DropId2 {
       get {
-        return (int)_dropId2;
+        return _dropId2;
       }
       set {
         __isset.dropId2 = true;
-        this._dropId2 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._dropId2 = value;
       }
     }
     
     private CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _dropId3;
     public int DropId3 {
       get {
-        return (int)_dropId3;
+        return _dropId3;
       }
       set {
         __isset.dropId3 = true;
-        this._dropId3 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._dropId3 = value;
       }
     }
     
@@ -346,33 +346,33 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int DisplayPositionEffectId1 {
       get {
-        return (int)_displayPositionEffectId1;
+        return _displayPositionEffectId1;
       }
       set {
         __isset.displayPositionEffectId1 = true;
-        this._displayPositionEffectId1 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._displayPositionEffectId1 = value;
       }
     }
     
     private CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _displayPositionEffectId2;
     public int DisplayPositionEffectId2 {
       get {
-        return (int)_displayPositionEffectId2;
+        return _displayPositionEffectId2;
       }
       set {
         __isset.displayPositionEffectId2 = true;
-        this._displayPositionEffectId2 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._displayPositionEffectId2 = value;
       }
     }
     
     private CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _displayPositionEffectId3;
     public int DisplayPositionEffectId3 {
       get {
-        return (int)_displayPositionEffectId3;
+        return _displayPositionEffectId3;
       }
       set {
         __isset.displayPositionEffectId3 = true;
-        this._displayPositionEffectId3 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._displayPositionEffectId3 = value;
       }
     }
     
@@ -382,11 +382,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int ReleaseType {
       get {
-        return (int)_releaseType;
+        return _releaseType;
       }
       set {
         __isset.releaseType = true;
-        this._releaseType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._releaseType = value;
       }
     }
     
@@ -396,11 +396,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int ReleaseArenaRank {
       get {
-        return (int)_releaseArenaRank;
+        return _releaseArenaRank;
       }
       set {
         __isset.releaseArenaRank = true;
-        this._releaseArenaRank = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._releaseArenaRank = value;
       }
     }
     
@@ -410,11 +410,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int ContinueLimit {
       get {
-        return (int)_continueLimit;
+        return _continueLimit;
       }
       set {
         __isset.continueLimit = true;
-        this._continueLimit = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._continueLimit = value;
       }
     }
     
@@ -424,11 +424,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int UserExp {
       get {
-        return (int)_userExp;
+        return _userExp;
       }
       set {
         __isset.userExp = true;
-        this._userExp = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._userExp = value;
       }
     }
     
@@ -454,11 +454,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public bool SkipSummon {
       get {
-        return (bool)_skipSummon;
+        return _skipSummon;
       }
       set {
         __isset.skipSummon = true;
-        this._skipSummon = (CodeStage.AntiCheat.ObscuredTypes.ObscuredBool)value;
+        this._skipSummon = value;
       }
     }
     
@@ -468,11 +468,11 @@ namespace Common.Data.MasterData {
     /// </summary>
     public int BossBgmId {
       get {
-        return (int)_bossBgmId;
+        return _bossBgmId;
       }
       set {
         __isset.bossBgmId = true;
-        this._bossBgmId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._bossBgmId = value;
       }
     }
     

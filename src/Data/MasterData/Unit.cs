@@ -16,7 +16,7 @@ namespace Common.Data.MasterData
   {
     /// <summary>
     /// Integer fields are held as ObscuredInt, so the plain number is not stored as-is in memory.
-    /// Every access goes through an explicit cast to or from int in the matching property.
+    /// Every access goes through an implicit conversion to or from int in the matching property.
     /// </summary>
     private CodeStage.AntiCheat.ObscuredTypes.ObscuredInt _id;
     /// <summary>
@@ -139,19 +139,19 @@ namespace Common.Data.MasterData
     }
 
     /// <summary>
-    /// Each integer property follows the same pattern. The getter casts the obscured value back to
-    /// int. The setter marks the field as set and then stores the value obscured. Assigning the
+    /// Each integer property follows the same pattern. The getter converts the obscured value back
+    /// to int. The setter marks the field as set and then stores the value obscured. Assigning the
     /// same value again still leaves the flag true.
     /// </summary>
     public int Id {
       get {
-        return (int)_id;
+        return _id;
       }
       // The flag is set even when the assigned value equals the current one, so any assignment
       // makes the field part of the next Write.
       set {
         __isset.id = true;
-        this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._id = value;
       }
     }
 
@@ -179,381 +179,381 @@ namespace Common.Data.MasterData
 
     public int UnitSeriesId {
       get {
-        return (int)_unitSeriesId;
+        return _unitSeriesId;
       }
       set {
         __isset.unitSeriesId = true;
-        this._unitSeriesId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._unitSeriesId = value;
       }
     }
 
     public int Rarity {
       get {
-        return (int)_rarity;
+        return _rarity;
       }
       set {
         __isset.rarity = true;
-        this._rarity = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._rarity = value;
       }
     }
 
     public int WeaponType {
       get {
-        return (int)_weaponType;
+        return _weaponType;
       }
       set {
         __isset.weaponType = true;
-        this._weaponType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._weaponType = value;
       }
     }
 
     public int Hp {
       get {
-        return (int)_hp;
+        return _hp;
       }
       set {
         __isset.hp = true;
-        this._hp = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._hp = value;
       }
     }
 
     public int MaxHp {
       get {
-        return (int)_maxHp;
+        return _maxHp;
       }
       set {
         __isset.maxHp = true;
-        this._maxHp = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._maxHp = value;
       }
     }
 
     public int Attack {
       get {
-        return (int)_attack;
+        return _attack;
       }
       set {
         __isset.attack = true;
-        this._attack = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._attack = value;
       }
     }
 
     public int MaxAttack {
       get {
-        return (int)_maxAttack;
+        return _maxAttack;
       }
       set {
         __isset.maxAttack = true;
-        this._maxAttack = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._maxAttack = value;
       }
     }
 
     public int Defense {
       get {
-        return (int)_defense;
+        return _defense;
       }
       set {
         __isset.defense = true;
-        this._defense = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._defense = value;
       }
     }
 
     public int MaxDefense {
       get {
-        return (int)_maxDefense;
+        return _maxDefense;
       }
       set {
         __isset.maxDefense = true;
-        this._maxDefense = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._maxDefense = value;
       }
     }
 
     public int Agility {
       get {
-        return (int)_agility;
+        return _agility;
       }
       set {
         __isset.agility = true;
-        this._agility = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._agility = value;
       }
     }
 
     public int MaxAgility {
       get {
-        return (int)_maxAgility;
+        return _maxAgility;
       }
       set {
         __isset.maxAgility = true;
-        this._maxAgility = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._maxAgility = value;
       }
     }
 
     public int Luck {
       get {
-        return (int)_luck;
+        return _luck;
       }
       set {
         __isset.luck = true;
-        this._luck = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._luck = value;
       }
     }
 
     public int Vitality {
       get {
-        return (int)_vitality;
+        return _vitality;
       }
       set {
         __isset.vitality = true;
-        this._vitality = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._vitality = value;
       }
     }
 
     public int CriticalRate {
       get {
-        return (int)_criticalRate;
+        return _criticalRate;
       }
       set {
         __isset.criticalRate = true;
-        this._criticalRate = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._criticalRate = value;
       }
     }
 
     public int EvasionRate {
       get {
-        return (int)_evasionRate;
+        return _evasionRate;
       }
       set {
         __isset.evasionRate = true;
-        this._evasionRate = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._evasionRate = value;
       }
     }
 
     public int ResistanceRate {
       get {
-        return (int)_resistanceRate;
+        return _resistanceRate;
       }
       set {
         __isset.resistanceRate = true;
-        this._resistanceRate = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._resistanceRate = value;
       }
     }
 
     public int SkillSeriesId1 {
       get {
-        return (int)_skillSeriesId1;
+        return _skillSeriesId1;
       }
       set {
         __isset.skillSeriesId1 = true;
-        this._skillSeriesId1 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._skillSeriesId1 = value;
       }
     }
 
     public int SkillSeriesId2 {
       get {
-        return (int)_skillSeriesId2;
+        return _skillSeriesId2;
       }
       set {
         __isset.skillSeriesId2 = true;
-        this._skillSeriesId2 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._skillSeriesId2 = value;
       }
     }
 
     public int PassiveSkillSeriesId1 {
       get {
-        return (int)_passiveSkillSeriesId1;
+        return _passiveSkillSeriesId1;
       }
       set {
         __isset.passiveSkillSeriesId1 = true;
-        this._passiveSkillSeriesId1 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._passiveSkillSeriesId1 = value;
       }
     }
 
     public int PassiveSkillSeriesId2 {
       get {
-        return (int)_passiveSkillSeriesId2;
+        return _passiveSkillSeriesId2;
       }
       set {
         __isset.passiveSkillSeriesId2 = true;
-        this._passiveSkillSeriesId2 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._passiveSkillSeriesId2 = value;
       }
     }
 
     public int PassiveSkillSeriesId3 {
       get {
-        return (int)_passiveSkillSeriesId3;
+        return _passiveSkillSeriesId3;
       }
       set {
         __isset.passiveSkillSeriesId3 = true;
-        this._passiveSkillSeriesId3 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._passiveSkillSeriesId3 = value;
       }
     }
 
     public int LeaderSkillSeriesId {
       get {
-        return (int)_leaderSkillSeriesId;
+        return _leaderSkillSeriesId;
       }
       set {
         __isset.leaderSkillSeriesId = true;
-        this._leaderSkillSeriesId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._leaderSkillSeriesId = value;
       }
     }
 
     public int EvolutionUnitId {
       get {
-        return (int)_evolutionUnitId;
+        return _evolutionUnitId;
       }
       set {
         __isset.evolutionUnitId = true;
-        this._evolutionUnitId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._evolutionUnitId = value;
       }
     }
 
     public int EvolutionNum {
       get {
-        return (int)_evolutionNum;
+        return _evolutionNum;
       }
       set {
         __isset.evolutionNum = true;
-        this._evolutionNum = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._evolutionNum = value;
       }
     }
 
     public int LevelType {
       get {
-        return (int)_levelType;
+        return _levelType;
       }
       set {
         __isset.levelType = true;
-        this._levelType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._levelType = value;
       }
     }
 
     public int SummonItemId {
       get {
-        return (int)_summonItemId;
+        return _summonItemId;
       }
       set {
         __isset.summonItemId = true;
-        this._summonItemId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._summonItemId = value;
       }
     }
 
     public int DisplayId {
       get {
-        return (int)_displayId;
+        return _displayId;
       }
       set {
         __isset.displayId = true;
-        this._displayId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._displayId = value;
       }
     }
 
     public int PassiveSkillSeriesId4 {
       get {
-        return (int)_passiveSkillSeriesId4;
+        return _passiveSkillSeriesId4;
       }
       set {
         __isset.passiveSkillSeriesId4 = true;
-        this._passiveSkillSeriesId4 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._passiveSkillSeriesId4 = value;
       }
     }
 
     public int PassiveSkillSeriesId5 {
       get {
-        return (int)_passiveSkillSeriesId5;
+        return _passiveSkillSeriesId5;
       }
       set {
         __isset.passiveSkillSeriesId5 = true;
-        this._passiveSkillSeriesId5 = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._passiveSkillSeriesId5 = value;
       }
     }
 
     public int UnlockAreaId {
       get {
-        return (int)_unlockAreaId;
+        return _unlockAreaId;
       }
       set {
         __isset.unlockAreaId = true;
-        this._unlockAreaId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._unlockAreaId = value;
       }
     }
 
     public int AutoAttackSkillId {
       get {
-        return (int)_autoAttackSkillId;
+        return _autoAttackSkillId;
       }
       set {
         __isset.autoAttackSkillId = true;
-        this._autoAttackSkillId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._autoAttackSkillId = value;
       }
     }
 
     public int MotionType {
       get {
-        return (int)_motionType;
+        return _motionType;
       }
       set {
         __isset.motionType = true;
-        this._motionType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._motionType = value;
       }
     }
 
     public int SpecialAttackId {
       get {
-        return (int)_specialAttackId;
+        return _specialAttackId;
       }
       set {
         __isset.specialAttackId = true;
-        this._specialAttackId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._specialAttackId = value;
       }
     }
 
     public int VoiceId {
       get {
-        return (int)_voiceId;
+        return _voiceId;
       }
       set {
         __isset.voiceId = true;
-        this._voiceId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._voiceId = value;
       }
     }
 
     public int LinkedSpecialAttackSeriesId {
       get {
-        return (int)_linkedSpecialAttackSeriesId;
+        return _linkedSpecialAttackSeriesId;
       }
       set {
         __isset.linkedSpecialAttackSeriesId = true;
-        this._linkedSpecialAttackSeriesId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._linkedSpecialAttackSeriesId = value;
       }
     }
 
     public int ScenarioMotionType {
       get {
-        return (int)_scenarioMotionType;
+        return _scenarioMotionType;
       }
       set {
         __isset.scenarioMotionType = true;
-        this._scenarioMotionType = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._scenarioMotionType = value;
       }
     }
 
     public int EquipWeaponId {
       get {
-        return (int)_equipWeaponId;
+        return _equipWeaponId;
       }
       set {
         __isset.equipWeaponId = true;
-        this._equipWeaponId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._equipWeaponId = value;
       }
     }
 
     public int MotifWeaponId {
       get {
-        return (int)_motifWeaponId;
+        return _motifWeaponId;
       }
       set {
         __isset.motifWeaponId = true;
-        this._motifWeaponId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._motifWeaponId = value;
       }
     }
 
@@ -569,51 +569,51 @@ namespace Common.Data.MasterData
 
     public int MaxLevelId {
       get {
-        return (int)_maxLevelId;
+        return _maxLevelId;
       }
       set {
         __isset.maxLevelId = true;
-        this._maxLevelId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._maxLevelId = value;
       }
     }
 
     public int MateriaBoardRecipeId {
       get {
-        return (int)_materiaBoardRecipeId;
+        return _materiaBoardRecipeId;
       }
       set {
         __isset.materiaBoardRecipeId = true;
-        this._materiaBoardRecipeId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._materiaBoardRecipeId = value;
       }
     }
 
     public int MateriaBoardSlotIconId {
       get {
-        return (int)_materiaBoardSlotIconId;
+        return _materiaBoardSlotIconId;
       }
       set {
         __isset.materiaBoardSlotIconId = true;
-        this._materiaBoardSlotIconId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._materiaBoardSlotIconId = value;
       }
     }
 
     public int Sex {
       get {
-        return (int)_sex;
+        return _sex;
       }
       set {
         __isset.sex = true;
-        this._sex = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._sex = value;
       }
     }
 
     public int WorldId {
       get {
-        return (int)_worldId;
+        return _worldId;
       }
       set {
         __isset.worldId = true;
-        this._worldId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt)value;
+        this._worldId = value;
       }
     }
 

@@ -167,9 +167,9 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int Id
         {
-            // The cast converts the obscured value back to a plain int on each read. Callers never
+            // The obscured value converts back to a plain int on each read. Callers never
             // see the obscured form.
-            get { return (int)_id; }
+            get { return _id; }
             set
             {
                 // Any assignment marks the field present, including 0 or the value it already had.
@@ -236,7 +236,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int Price
         {
-            get { return (int)_price; }
+            get { return _price; }
             set
             {
                 __isset.price = true;
@@ -249,7 +249,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int TicketId
         {
-            get { return (int)_ticketId; }
+            get { return _ticketId; }
             set
             {
                 __isset.ticketId = true;
@@ -263,7 +263,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int StartAt
         {
-            get { return (int)_startAt; }
+            get { return _startAt; }
             set
             {
                 __isset.startAt = true;
@@ -276,7 +276,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int EndAt
         {
-            get { return (int)_endAt; }
+            get { return _endAt; }
             set
             {
                 __isset.endAt = true;
@@ -289,7 +289,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int BannerId
         {
-            get { return (int)_bannerId; }
+            get { return _bannerId; }
             set
             {
                 __isset.bannerId = true;
@@ -302,7 +302,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int Priority
         {
-            get { return (int)_priority; }
+            get { return _priority; }
             set
             {
                 __isset.priority = true;
@@ -389,7 +389,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int Weight1
         {
-            get { return (int)_weight1; }
+            get { return _weight1; }
             set
             {
                 __isset.weight1 = true;
@@ -399,7 +399,7 @@ namespace Common.Data.MasterData {
 
         public int Weight2
         {
-            get { return (int)_weight2; }
+            get { return _weight2; }
             set
             {
                 __isset.weight2 = true;
@@ -409,7 +409,7 @@ namespace Common.Data.MasterData {
 
         public int Weight3
         {
-            get { return (int)_weight3; }
+            get { return _weight3; }
             set
             {
                 __isset.weight3 = true;
@@ -419,7 +419,7 @@ namespace Common.Data.MasterData {
 
         public int Weight4
         {
-            get { return (int)_weight4; }
+            get { return _weight4; }
             set
             {
                 __isset.weight4 = true;
@@ -429,7 +429,7 @@ namespace Common.Data.MasterData {
 
         public int Weight5
         {
-            get { return (int)_weight5; }
+            get { return _weight5; }
             set
             {
                 __isset.weight5 = true;
@@ -439,7 +439,7 @@ namespace Common.Data.MasterData {
 
         public int Weight6
         {
-            get { return (int)_weight6; }
+            get { return _weight6; }
             set
             {
                 __isset.weight6 = true;
@@ -449,7 +449,7 @@ namespace Common.Data.MasterData {
 
         public int Weight7
         {
-            get { return (int)_weight7; }
+            get { return _weight7; }
             set
             {
                 __isset.weight7 = true;
@@ -462,7 +462,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int DisplayProductId1
         {
-            get { return (int)_displayProductId1; }
+            get { return _displayProductId1; }
             set
             {
                 __isset.displayProductId1 = true;
@@ -472,7 +472,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayProductId2
         {
-            get { return (int)_displayProductId2; }
+            get { return _displayProductId2; }
             set
             {
                 __isset.displayProductId2 = true;
@@ -482,7 +482,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayProductId3
         {
-            get { return (int)_displayProductId3; }
+            get { return _displayProductId3; }
             set
             {
                 __isset.displayProductId3 = true;
@@ -492,7 +492,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayProductId4
         {
-            get { return (int)_displayProductId4; }
+            get { return _displayProductId4; }
             set
             {
                 __isset.displayProductId4 = true;
@@ -502,7 +502,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayProductId5
         {
-            get { return (int)_displayProductId5; }
+            get { return _displayProductId5; }
             set
             {
                 __isset.displayProductId5 = true;
@@ -515,7 +515,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int TopicPriority
         {
-            get { return (int)_topicPriority; }
+            get { return _topicPriority; }
             set
             {
                 __isset.topicPriority = true;
@@ -529,7 +529,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int Type
         {
-            get { return (int)_type; }
+            get { return _type; }
             set
             {
                 __isset.type = true;
@@ -542,7 +542,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int BuyLimitDay
         {
-            get { return (int)_buyLimitDay; }
+            get { return _buyLimitDay; }
             set
             {
                 __isset.buyLimitDay = true;
@@ -555,7 +555,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int BuyLimit
         {
-            get { return (int)_buyLimit; }
+            get { return _buyLimit; }
             set
             {
                 __isset.buyLimit = true;
@@ -568,7 +568,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int SpecialPrizeNum
         {
-            get { return (int)_specialPrizeNum; }
+            get { return _specialPrizeNum; }
             set
             {
                 __isset.specialPrizeNum = true;
@@ -581,7 +581,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int SpecialPrizeRarity
         {
-            get { return (int)_specialPrizeRarity; }
+            get { return _specialPrizeRarity; }
             set
             {
                 __isset.specialPrizeRarity = true;
@@ -594,7 +594,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int LockInterval
         {
-            get { return (int)_lockInterval; }
+            get { return _lockInterval; }
             set
             {
                 __isset.lockInterval = true;
@@ -607,7 +607,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int NoviceLimitTime
         {
-            get { return (int)_noviceLimitTime; }
+            get { return _noviceLimitTime; }
             set
             {
                 __isset.noviceLimitTime = true;
@@ -674,7 +674,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int BonusRewardId
         {
-            get { return (int)_bonusRewardId; }
+            get { return _bonusRewardId; }
             set
             {
                 __isset.bonusRewardId = true;
@@ -687,7 +687,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int MultiBonusRewardId
         {
-            get { return (int)_multiBonusRewardId; }
+            get { return _multiBonusRewardId; }
             set
             {
                 __isset.multiBonusRewardId = true;
@@ -700,7 +700,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int DisplayStatus1
         {
-            get { return (int)_displayStatus1; }
+            get { return _displayStatus1; }
             set
             {
                 __isset.displayStatus1 = true;
@@ -710,7 +710,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayStatus2
         {
-            get { return (int)_displayStatus2; }
+            get { return _displayStatus2; }
             set
             {
                 __isset.displayStatus2 = true;
@@ -720,7 +720,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayStatus3
         {
-            get { return (int)_displayStatus3; }
+            get { return _displayStatus3; }
             set
             {
                 __isset.displayStatus3 = true;
@@ -730,7 +730,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayStatus4
         {
-            get { return (int)_displayStatus4; }
+            get { return _displayStatus4; }
             set
             {
                 __isset.displayStatus4 = true;
@@ -740,7 +740,7 @@ namespace Common.Data.MasterData {
 
         public int DisplayStatus5
         {
-            get { return (int)_displayStatus5; }
+            get { return _displayStatus5; }
             set
             {
                 __isset.displayStatus5 = true;
@@ -753,7 +753,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int NewsId
         {
-            get { return (int)_newsId; }
+            get { return _newsId; }
             set
             {
                 __isset.newsId = true;
@@ -767,7 +767,7 @@ namespace Common.Data.MasterData {
         /// </summary>
         public int ShopCategoryId
         {
-            get { return (int)_shopCategoryId; }
+            get { return _shopCategoryId; }
             set
             {
                 __isset.shopCategoryId = true;

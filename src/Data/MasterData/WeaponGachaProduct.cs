@@ -46,12 +46,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._productId;
+        return this._productId;
       }
       set
       {
         this.__isset.productId = true;
-        this._productId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._productId = value;
       }
     }
 
@@ -59,12 +59,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._weight;
+        return this._weight;
       }
       set
       {
         this.__isset.weight = true;
-        this._weight = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._weight = value;
       }
     }
 

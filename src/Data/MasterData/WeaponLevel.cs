@@ -28,12 +28,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._level;
+        return this._level;
       }
       set
       {
         this.__isset.level = true;
-        this._level = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._level = value;
       }
     }
 
@@ -41,12 +41,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._xp;
+        return this._xp;
       }
       set
       {
         this.__isset.xp = true;
-        this._xp = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._xp = value;
       }
     }
 

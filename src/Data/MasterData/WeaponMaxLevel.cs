@@ -27,12 +27,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._id;
+        return this._id;
       }
       set
       {
         this.__isset.id = true;
-        this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._id = value;
       }
     }
 
@@ -40,12 +40,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._maxLevel;
+        return this._maxLevel;
       }
       set
       {
         this.__isset.maxLevel = true;
-        this._maxLevel = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._maxLevel = value;
       }
     }
 

@@ -34,12 +34,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._id;
+        return this._id;
       }
       set
       {
         this.__isset.id = true;
-        this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._id = value;
       }
     }
 
@@ -47,12 +47,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._passiveSkillSeriesId;
+        return this._passiveSkillSeriesId;
       }
       set
       {
         this.__isset.passiveSkillSeriesId = true;
-        this._passiveSkillSeriesId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._passiveSkillSeriesId = value;
       }
     }
 
@@ -60,12 +60,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._passiveSkillExcludeId;
+        return this._passiveSkillExcludeId;
       }
       set
       {
         this.__isset.passiveSkillExcludeId = true;
-        this._passiveSkillExcludeId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._passiveSkillExcludeId = value;
       }
     }
 
@@ -73,12 +73,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._weight;
+        return this._weight;
       }
       set
       {
         this.__isset.weight = true;
-        this._weight = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._weight = value;
       }
     }
 

@@ -31,12 +31,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._id;
+        return this._id;
       }
       set
       {
         this.__isset.id = true;
-        this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._id = value;
       }
     }
 
@@ -44,12 +44,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._price;
+        return this._price;
       }
       set
       {
         this.__isset.price = true;
-        this._price = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._price = value;
       }
     }
 
@@ -57,12 +57,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._maxPrice;
+        return this._maxPrice;
       }
       set
       {
         this.__isset.maxPrice = true;
-        this._maxPrice = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._maxPrice = value;
       }
     }
 

@@ -31,12 +31,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._id;
+        return this._id;
       }
       set
       {
         this.__isset.id = true;
-        this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._id = value;
       }
     }
 
@@ -44,12 +44,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._slotNum;
+        return this._slotNum;
       }
       set
       {
         this.__isset.slotNum = true;
-        this._slotNum = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._slotNum = value;
       }
     }
 
@@ -57,12 +57,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._weight;
+        return this._weight;
       }
       set
       {
         this.__isset.weight = true;
-        this._weight = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._weight = value;
       }
     }
 

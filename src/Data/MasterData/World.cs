@@ -53,12 +53,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._id;
+        return this._id;
       }
       set
       {
         this.__isset.id = true;
-        this._id = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._id = value;
       }
     }
 
@@ -92,12 +92,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._nextWorldId;
+        return this._nextWorldId;
       }
       set
       {
         this.__isset.nextWorldId = true;
-        this._nextWorldId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._nextWorldId = value;
       }
     }
 
@@ -105,12 +105,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._backgroundId;
+        return this._backgroundId;
       }
       set
       {
         this.__isset.backgroundId = true;
-        this._backgroundId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._backgroundId = value;
       }
     }
 
@@ -118,12 +118,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._bgmId;
+        return this._bgmId;
       }
       set
       {
         this.__isset.bgmId = true;
-        this._bgmId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._bgmId = value;
       }
     }
 
@@ -131,12 +131,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._clearAreaId;
+        return this._clearAreaId;
       }
       set
       {
         this.__isset.clearAreaId = true;
-        this._clearAreaId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._clearAreaId = value;
       }
     }
 
@@ -144,12 +144,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._rewardId;
+        return this._rewardId;
       }
       set
       {
         this.__isset.rewardId = true;
-        this._rewardId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._rewardId = value;
       }
     }
 
@@ -157,12 +157,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._bannerId;
+        return this._bannerId;
       }
       set
       {
         this.__isset.bannerId = true;
-        this._bannerId = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._bannerId = value;
       }
     }
 
@@ -170,12 +170,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (bool) this._isInvisible;
+        return this._isInvisible;
       }
       set
       {
         this.__isset.isInvisible = true;
-        this._isInvisible = (CodeStage.AntiCheat.ObscuredTypes.ObscuredBool) value;
+        this._isInvisible = value;
       }
     }
 
@@ -183,12 +183,12 @@ namespace Common.Data.MasterData
     {
       get
       {
-        return (int) this._startAt;
+        return this._startAt;
       }
       set
       {
         this.__isset.startAt = true;
-        this._startAt = (CodeStage.AntiCheat.ObscuredTypes.ObscuredInt) value;
+        this._startAt = value;
       }
     }
 

@@ -53,31 +53,31 @@ namespace Common.Response.Battle {
     /// </summary>
     public int BattleType {
       get {
-        return (int)_battleType;
+        return _battleType;
       }
       set {
         __isset.battleType = true;
-        _battleType = (ObscuredInt)value;
+        _battleType = value;
       }
     }
 
     public int BackgroundId {
       get {
-        return (int)_backgroundId;
+        return _backgroundId;
       }
       set {
         __isset.backgroundId = true;
-        _backgroundId = (ObscuredInt)value;
+        _backgroundId = value;
       }
     }
 
     public int BgmId {
       get {
-        return (int)_bgmId;
+        return _bgmId;
       }
       set {
         __isset.bgmId = true;
-        _bgmId = (ObscuredInt)value;
+        _bgmId = value;
       }
     }
 
@@ -103,11 +103,11 @@ namespace Common.Response.Battle {
 
     public int PositionEffectGroupId {
       get {
-        return (int)_positionEffectGroupId;
+        return _positionEffectGroupId;
       }
       set {
         __isset.positionEffectGroupId = true;
-        _positionEffectGroupId = (ObscuredInt)value;
+        _positionEffectGroupId = value;
       }
     }
 
@@ -117,11 +117,11 @@ namespace Common.Response.Battle {
     /// </summary>
     public int Seed {
       get {
-        return (int)_seed;
+        return _seed;
       }
       set {
         __isset.seed = true;
-        _seed = (ObscuredInt)value;
+        _seed = value;
       }
     }
 
@@ -131,11 +131,11 @@ namespace Common.Response.Battle {
     /// </summary>
     public int ContinueLimit {
       get {
-        return (int)_continueLimit;
+        return _continueLimit;
       }
       set {
         __isset.continueLimit = true;
-        _continueLimit = (ObscuredInt)value;
+        _continueLimit = value;
       }
     }
 
@@ -155,11 +155,11 @@ namespace Common.Response.Battle {
     /// </summary>
     public bool SkipSummon {
       get {
-        return (bool)_skipSummon;
+        return _skipSummon;
       }
       set {
         __isset.skipSummon = true;
-        _skipSummon = (ObscuredBool)value;
+        _skipSummon = value;
       }
     }
 
@@ -168,21 +168,21 @@ namespace Common.Response.Battle {
     /// </summary>
     public int StartedAt {
       get {
-        return (int)_startedAt;
+        return _startedAt;
       }
       set {
         __isset.startedAt = true;
-        _startedAt = (ObscuredInt)value;
+        _startedAt = value;
       }
     }
 
     public int BossBgmId {
       get {
-        return (int)_bossBgmId;
+        return _bossBgmId;
       }
       set {
         __isset.bossBgmId = true;
-        _bossBgmId = (ObscuredInt)value;
+        _bossBgmId = value;
       }
     }
 
