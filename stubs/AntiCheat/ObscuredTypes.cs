@@ -21,7 +21,7 @@ namespace CodeStage.AntiCheat.ObscuredTypes
 
     public static implicit operator int(ObscuredInt value) => value.hidden ^ value.key;
 
-    public static ObscuredInt operator ++(ObscuredInt value) => new ObscuredInt((int) value + 1);
+    public static ObscuredInt operator ++(ObscuredInt value) => new ObscuredInt(value + 1);
   }
 
   [Serializable]
